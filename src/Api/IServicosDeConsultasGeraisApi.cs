@@ -15,7 +15,7 @@ namespace DorvoRio.Api
         object CalcularDespesas(string contentType, string dados);
         object Calcular(string contentType, string dados);
         object ConsultaTpDebito(long? idCarctr);
-        object ConsultaTpPgto(DorvoRio.Model.ConsultarTpPagamentoRequest parametros);
+        object ConsultaTpPgto(DorvoRio.Model.ParametrosConsultarTpPagamentoRequest parametros);
         /// <summary>
         /// The bank number is passed as a string.
         /// </summary>

@@ -223,14 +223,14 @@ namespace DorvoRio.Api
         /// </summary>
         /// <exception cref="DorvoRio.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Object</returns>
-        public Object ConsultaTpPgto (ConsultarTpPagamentoRequest parametros)
+        public Object ConsultaTpPgto (ParametrosConsultarTpPagamentoRequest parametros)
         {
             
             // verify the required parameter 'parametros' is set
             if (parametros == null) throw new ApiException(400, "Missing required parameter 'parametros' when calling ConsultaTpPgto");
             
     
-            // This lookup is posted with a ConsultarTpPagamentoRequest body instead of query
+            // This lookup is posted with a ParametrosConsultarTpPagamentoRequest body instead of query
             // parameters.
             var _path = "/BJ21M05/BJ21SS0502J/consultaTpPgto";
             _path = _path.Replace("{format}", "json");

@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.Text;
+using System.Text.Json.Serialization;
+
+namespace DorvoRio.Model
+{
+    /// <summary>
+    /// Reply to the marital status complement lookup.
+    /// </summary>
+    [DataContract]
+    public class ConsultarComplementoEstadoCivilResponse
+    {
+        /// <summary>
+        /// Gets or Sets ClassName
+        /// </summary>
+        [DataMember(Name="className", EmitDefaultValue=false)]
+        [JsonPropertyName("className")]
+        public string ClassName { get; set; }
+
+        /// <summary>
+        /// Lista de complementos de estado civil
+        /// </summary>
+        [DataMember(Name="complementosEstadoCivil", EmitDefaultValue=false)]
+        [JsonPropertyName("complementosEstadoCivil")]
+        public List<ComplementoEstadoCivilDTO> ComplementosEstadoCivil { get; set; }
+
+        /// <summary>
+        /// Gets or Sets GlobalMessage
+        /// </summary>
+        [DataMember(Name="globalMessage", EmitDefaultValue=false)]
+        [JsonPropertyName("globalMessage")]
+        public string GlobalMessage { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Id
+        /// </summary>
+        [DataMember(Name="id", EmitDefaultValue=false)]
+        [JsonPropertyName("id")]
+        public int? Id { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Messages
+        /// </summary>
+        [DataMember(Name="messages", EmitDefaultValue=false)]
+        [JsonPropertyName("messages")]
+        public List<Message> Messages { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Status
+        /// </summary>
+        [DataMember(Name="status", EmitDefaultValue=false)]
+        [JsonPropertyName("status")]
+        public string Status { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Timestamp
+        /// </summary>
+        [DataMember(Name="timestamp", EmitDefaultValue=false)]
+        [JsonPropertyName("timestamp")]
+        public DateTime? Timestamp { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class ConsultarComplementoEstadoCivilResponse {\n");
+            sb.Append("  ClassName: ").Append(ClassName).Append("\n");
+            sb.Append("  ComplementosEstadoCivil: ").Append(ComplementosEstadoCivil).Append("\n");
+            sb.Append("  GlobalMessage: ").Append(GlobalMessage).Append("\n");
+            sb.Append("  Id: ").Append(Id).Append("\n");
+            sb.Append("  Messages: ").Append(Messages).Append("\n");
+            sb.Append("  Status: ").Append(Status).Append("\n");
+            sb.Append("  Timestamp: ").Append(Timestamp).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+    }
+}
