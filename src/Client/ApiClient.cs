@@ -45,9 +45,12 @@ namespace DorvoRio.Client
         {
             var request = new RestRequest(path, method);
 
-            // The body goes first, because RestClient takes the first RequestBody parameter.
+            // The body goes first, because RestClient takes the first RequestBody parameter. Its
+            // Name is its media type: the caller's Content-Type header, else JSON.
+            String contentType = null;
+            headerParams?.Remove("Content-Type", out contentType);
             if (postBody != null)
-                request.AddParameter("application/json", postBody, ParameterType.RequestBody);
+                request.AddParameter(contentType ?? "application/json", postBody, ParameterType.RequestBody);
 
             foreach (var param in queryParams ?? new Dictionary<String, String>())
                 request.AddParameter(param.Key, param.Value, ParameterType.UrlSegment);

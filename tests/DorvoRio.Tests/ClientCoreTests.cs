@@ -57,5 +57,42 @@ namespace DorvoRio.Tests
             Assert.False(string.IsNullOrEmpty((string) e.ErrorContent));
             Assert.Contains((string) e.ErrorContent, e.Message);
         }
+
+        [Fact]
+        public void ContractDiscountIsPutAsJsonAndItsReplyComesBackDeserialized()
+        {
+            using var backEnd = new StandIn().Reply("PUT", "/contratos/desconto", "{\"aplicado\":true}");
+
+            var result = new ContratoApi(backEnd.BasePath).AplicarDescontoContrato(new DescontoContratoRequest { NumeroContrato = 77, NumeroCpfCnpj = "123" });
+
+            Assert.Equal("PUT", backEnd.Received.Method);
+            Assert.Equal("/contratos/desconto", backEnd.Received.Path);
+            Assert.Equal("{\"numeroContrato\":77,\"numeroCpfCnpj\":\"123\"}", backEnd.Received.Body);
+            Assert.True(((JsonElement) result).GetProperty("aplicado").GetBoolean());
+        }
+
+        [Fact]
+        public void NotFoundEndsInApiExceptionWithTheStatusAndTheBody()
+        {
+            using var backEnd = new StandIn();
+
+            var e = Assert.Throws<ApiException>(() => new ConsignadosApi(backEnd.BasePath).Consultar("111"));
+
+            Assert.Equal(404, e.ErrorCode);
+            Assert.Equal("no reply for GET /v1/consignado/111/beneficios", e.ErrorContent);
+        }
+
+        [Fact]
+        public void CallersContentTypeBecomesTheMediaTypeOfTheBody()
+        {
+            using var backEnd = new StandIn();
+
+            var result = new ServicosDeConsultasGeraisApi(backEnd.BasePath).Calcular("text/plain", "12x");
+
+            Assert.Equal("/BJ21M05/BJ21SS0502J/calcular", backEnd.Received.Path);
+            Assert.StartsWith("text/plain", backEnd.Received.ContentType);
+            Assert.Equal("\"12x\"", backEnd.Received.Body);
+            Assert.Equal("12x", ((JsonElement) result).GetString());
+        }
     }
 }
