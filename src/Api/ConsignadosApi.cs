@@ -9,7 +9,7 @@ namespace DorvoRio.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class ConsignadosApi : IConsignadosApi
+    public class ConsignadosApi : IConsignadosApi, IListaBeneficiosApi
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="ConsignadosApi"/> class

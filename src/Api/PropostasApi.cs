@@ -9,7 +9,7 @@ namespace DorvoRio.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class PropostasApi : IPropostasApi
+    public class PropostasApi : IPropostasApi, IBJ21SS0502LLegadoApi
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="PropostasApi"/> class

@@ -9,7 +9,7 @@ namespace DorvoRio.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class RgosExternosApi : IRgosExternosApi
+    public class RgosExternosApi : IRgosExternosApi, IJucespApi
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="RgosExternosApi"/> class
