@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text.Json;
 using System.Text.Json.Serialization;
@@ -76,7 +77,7 @@ namespace DorvoRio.Client
 
         /// <summary>
         /// If parameter is a list, join the list with ",".
-        /// Otherwise just return the string.
+        /// Otherwise just return the string, numbers in the invariant culture.
         /// </summary>
         /// <param name="obj">The parameter (header, path, query, form).</param>
         /// <returns>Formatted string.</returns>
@@ -86,7 +87,7 @@ namespace DorvoRio.Client
                 return text;
             if (obj is IEnumerable list)
                 return String.Join(",", list.Cast<object>());
-            return Convert.ToString(obj);
+            return Convert.ToString(obj, CultureInfo.InvariantCulture);
         }
 
         /// <summary>

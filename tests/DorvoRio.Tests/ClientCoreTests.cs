@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Net;
 using System.Net.Sockets;
 using System.Text.Json;
@@ -37,10 +38,12 @@ namespace DorvoRio.Tests
         }
 
         [Fact]
-        public void ParameterToStringJoinsAListIntoOneValue()
+        public void ParameterToStringJoinsAListIntoOneValueAndWritesNumbersWithAPoint()
         {
             Assert.Equal("nome,asc", client.ParameterToString(new List<string> { "nome", "asc" }));
-            Assert.Equal("42", client.ParameterToString(42L));
+
+            CultureInfo.CurrentCulture = new CultureInfo("pt-BR");
+            Assert.Equal("1.5", client.ParameterToString(1.5m));
         }
 
         [Fact]
