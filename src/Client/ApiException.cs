@@ -35,7 +35,7 @@ namespace DorvoRio.Client
         /// <param name="errorCode">HTTP status code.</param>
         /// <param name="message">Error message.</param>
         /// <param name="errorContent">Error content.</param>
-        public ApiException(int errorCode, string message, object errorContent = null) : base(message)
+        public ApiException(int errorCode, string message, object errorContent) : base(message)
         {
             ErrorCode = errorCode;
             ErrorContent = errorContent;
