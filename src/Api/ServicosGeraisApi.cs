@@ -426,6 +426,7 @@ if (sort != null) queryParams.Add("sort", ApiClient.ParameterToString(sort)); //
             var queryParams = new Dictionary<String, String>();
             String postBody = null;
             path = path.Replace("{" + "tipoLiquidacao" + "}", ApiClient.ParameterToString(tipoLiquidacao));
+            queryParams.Add("tipoLiquidacao", ApiClient.ParameterToString(tipoLiquidacao)); // query parameter
 
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,

@@ -38,6 +38,16 @@ namespace DorvoRio.Tests
             Assert.Equal("Cooperativa Sul", Assert.Single(result.EntidadesEmpresariais.Content).NmEntid);
         }
 
+        [Fact]
+        public void SettlementTypesAreFilteredByTheTypeAsked()
+        {
+            using var backEnd = new StandIn().Reply("GET", "/servicos-gerais/liquidacao/tipos", "{\"status\":\"OK\"}");
+
+            new ServicosGeraisApi(backEnd.BasePath).ConsultarTiposLiquidacao("2");
+
+            Assert.Equal("tipoLiquidacao=2", backEnd.Received.Query);
+        }
+
         // J52
         [Fact]
         public void FinameSubprogrammesAreListedUnderTheirProgrammeWithPaging()
