@@ -50,10 +50,10 @@ namespace DorvoRio.RestSharp {
             handler.ClientCertificateOptions = ClientCertificateOption.Manual;
             handler.AutomaticDecompression = DecompressionMethods.All;
 
-            HttpClient http = new HttpClient(handler);
+            using HttpClient http = new HttpClient(handler);
 
-            var request = CreateRequest(restRequest);
-            HttpResponseMessage r = await http.SendAsync(request);
+            using var request = CreateRequest(restRequest);
+            using HttpResponseMessage r = await http.SendAsync(request);
 
       // Only the first value of each response header is kept. For an enum, GetHashCode gives its
       // underlying int, so NotFound becomes 404.
@@ -110,13 +110,18 @@ namespace DorvoRio.RestSharp {
 
       var request = new HttpRequestMessage(method, path);
       
-      // Headers and cookies both go in as plain request headers named by Parameter.Name.
+      // Headers go in as request headers named by Parameter.Name, or on the content when they are
+      // content headers. Cookies are joined into one Cookie header.
       foreach (var p in restRequest.Parameters.Where(p => p.Type == ParameterType.HttpHeader)) {
-        request.Headers.Add(p.Name, p.Value);
+        if (!request.Headers.TryAddWithoutValidation(p.Name, p.Value) && content != null) {
+          content.Headers.Remove(p.Name);
+          content.Headers.TryAddWithoutValidation(p.Name, p.Value);
+        }
       }
 
-      foreach (var p in restRequest.Parameters.Where(p => p.Type == ParameterType.Cookie)) {
-        request.Headers.Add(p.Name, p.Value);
+      var cookies = restRequest.Parameters.Where(p => p.Type == ParameterType.Cookie).Select(p => p.Name + "=" + p.Value).ToList();
+      if (cookies.Count > 0) {
+        request.Headers.TryAddWithoutValidation("Cookie", string.Join("; ", cookies));
       }
 
       request.Content = content;
@@ -125,8 +130,8 @@ namespace DorvoRio.RestSharp {
     }
 
     /// <summary>
-    /// Appends each pair to the URI: '?' before the first, '&amp;' before the rest, with nothing
-    /// escaped. For "/a" with {x:1, y:2} it returns "/a?x=1&amp;y=2". A URI that already has a
+    /// Appends each pair to the URI: '?' before the first, '&amp;' before the rest, with keys and
+    /// values escaped. For "/a" with {x:1, y:2} it returns "/a?x=1&amp;y=2". A URI that already has a
     /// query would get a second '?'.
     /// </summary>
     public static string GetUriWithQueryString(string requestUri, Dictionary<string, string> queryStringParams) {
@@ -138,9 +143,9 @@ namespace DorvoRio.RestSharp {
         if (kVP.Value == null)
           continue;
         sb.Append(hasQuerystring ? '&' : '?');
-        sb.Append(kVP.Key);
+        sb.Append(Uri.EscapeDataString(kVP.Key));
         sb.Append('=');
-        sb.Append(kVP.Value);
+        sb.Append(Uri.EscapeDataString(kVP.Value));
         hasQuerystring = true;
       }
       return sb.ToString();

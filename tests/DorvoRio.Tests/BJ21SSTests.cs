@@ -161,7 +161,7 @@ namespace DorvoRio.Tests
 
             Assert.Equal("GET", backEnd.Received.Method);
             Assert.Equal("/BJ21M05/BJ21SS0504G/consentimentos-cliente", backEnd.Received.Path);
-            Assert.Equal("dtSituacBegin=20250101&dtSituacEnd=20251231&listCdProp=10,11&listCdPropIsNullOrEmpty=False&listIdSituacIsNullOrEmpty=True&page=0&size=20", backEnd.Received.Query);
+            Assert.Equal("dtSituacBegin=20250101&dtSituacEnd=20251231&listCdProp=10%2C11&listCdPropIsNullOrEmpty=False&listIdSituacIsNullOrEmpty=True&page=0&size=20", backEnd.Received.Query);
             Assert.Equal(10, consentimento.CdProp);
         }
     }

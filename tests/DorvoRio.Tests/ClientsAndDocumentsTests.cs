@@ -63,8 +63,18 @@ namespace DorvoRio.Tests
 
             Assert.Equal("GET", backEnd.Received.Method);
             Assert.Equal("/v1/cliente", backEnd.Received.Path);
-            Assert.Equal("page=1&search=silva&size=10&sort=nmClient,desc", backEnd.Received.Query);
+            Assert.Equal("page=1&search=silva&size=10&sort=nmClient%2Cdesc", backEnd.Received.Query);
             Assert.Equal("OK", result.Status);
+        }
+
+        [Fact]
+        public void SearchTextWithAnAmpersandReachesTheBackEndAsOneValue()
+        {
+            using var backEnd = new StandIn().Reply("GET", "/v1/cliente", "{\"status\":\"OK\"}");
+
+            new ClientesApi(backEnd.BasePath).ConsultaClientes1(0, "Silva & Filhos", 10, null);
+
+            Assert.Equal("page=0&search=Silva%20%26%20Filhos&size=10", backEnd.Received.Query);
         }
 
         // J22

@@ -34,7 +34,7 @@ namespace DorvoRio.Tests
             var result = new ServicosDeConsultasGeraisApi(backEnd.BasePath).ConsultarEntidadeEmpresarial(3, 0, "coop", 10, new List<string> { "nmEntid", "asc" });
 
             Assert.Equal("GET", backEnd.Received.Method);
-            Assert.Equal("cdTpope=3&page=0&search=coop&size=10&sort=nmEntid,asc", backEnd.Received.Query);
+            Assert.Equal("cdTpope=3&page=0&search=coop&size=10&sort=nmEntid%2Casc", backEnd.Received.Query);
             Assert.Equal("Cooperativa Sul", Assert.Single(result.EntidadesEmpresariais.Content).NmEntid);
         }
 

@@ -65,7 +65,7 @@ namespace DorvoRio.Tests
 
             var page = new BJ21SS0503DApi(backEnd.BasePath).ConsultarAtividadesEconomicasPaging(0, "agro", 20, new List<string> { "nmAtecon", "asc" });
 
-            Assert.Equal("page=0&search=agro&size=20&sort=nmAtecon,asc", backEnd.Received.Query);
+            Assert.Equal("page=0&search=agro&size=20&sort=nmAtecon%2Casc", backEnd.Received.Query);
             Assert.Equal(41, page.TotalElements);
         }
 
