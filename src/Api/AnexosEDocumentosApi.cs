@@ -58,10 +58,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarAnexos: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarAnexos: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarAnexos: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarAnexos: " + response.ErrorMessage, response.ErrorMessage);
 
             return (BJ21SO0501A) ApiClient.Deserialize(response.Content, typeof(BJ21SO0501A), response.Headers);
         }
@@ -87,10 +87,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarContratoAnexo: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarContratoAnexo: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarContratoAnexo: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarContratoAnexo: " + response.ErrorMessage, response.ErrorMessage);
 
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
         }
@@ -124,10 +124,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Delete, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ExcluirAnexo: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ExcluirAnexo: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ExcluirAnexo: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ExcluirAnexo: " + response.ErrorMessage, response.ErrorMessage);
 
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
         }
@@ -153,10 +153,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Post, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling IncluirAnexo: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling IncluirAnexo: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling IncluirAnexo: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling IncluirAnexo: " + response.ErrorMessage, response.ErrorMessage);
 
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
         }
@@ -182,10 +182,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Post, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling IncluirContratoAnexo: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling IncluirContratoAnexo: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling IncluirContratoAnexo: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling IncluirContratoAnexo: " + response.ErrorMessage, response.ErrorMessage);
 
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
         }
@@ -211,10 +211,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ListarTiposDocumentoCL16: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ListarTiposDocumentoCL16: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ListarTiposDocumentoCL16: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ListarTiposDocumentoCL16: " + response.ErrorMessage, response.ErrorMessage);
 
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
         }
@@ -240,10 +240,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ListarTiposDocumentoPorProposta: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ListarTiposDocumentoPorProposta: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ListarTiposDocumentoPorProposta: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ListarTiposDocumentoPorProposta: " + response.ErrorMessage, response.ErrorMessage);
 
             return (List<TipoDocumentoView>) ApiClient.Deserialize(response.Content, typeof(List<TipoDocumentoView>), response.Headers);
         }
@@ -264,10 +264,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ListarTiposDocumento: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ListarTiposDocumento: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ListarTiposDocumento: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ListarTiposDocumento: " + response.ErrorMessage, response.ErrorMessage);
 
             return (List<SC475Entity>) ApiClient.Deserialize(response.Content, typeof(List<SC475Entity>), response.Headers);
         }
@@ -293,10 +293,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ListarTiposDocumentosPorTipoOperacao: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ListarTiposDocumentosPorTipoOperacao: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ListarTiposDocumentosPorTipoOperacao: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ListarTiposDocumentosPorTipoOperacao: " + response.ErrorMessage, response.ErrorMessage);
 
             return (List<SC475Entity>) ApiClient.Deserialize(response.Content, typeof(List<SC475Entity>), response.Headers);
         }
@@ -317,10 +317,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling TipoDocumentoBiometria: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling TipoDocumentoBiometria: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling TipoDocumentoBiometria: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling TipoDocumentoBiometria: " + response.ErrorMessage, response.ErrorMessage);
 
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
         }
@@ -354,10 +354,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling VisualizarAnexo: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling VisualizarAnexo: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling VisualizarAnexo: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling VisualizarAnexo: " + response.ErrorMessage, response.ErrorMessage);
 
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
         }

@@ -52,10 +52,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling CategoriaProfissoes: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling CategoriaProfissoes: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling CategoriaProfissoes: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling CategoriaProfissoes: " + response.ErrorMessage, response.ErrorMessage);
 
             return (List<CL88Entity>) ApiClient.Deserialize(response.Content, typeof(List<CL88Entity>), response.Headers);
         }
@@ -81,10 +81,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarPorCdGrupo: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarPorCdGrupo: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarPorCdGrupo: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarPorCdGrupo: " + response.ErrorMessage, response.ErrorMessage);
 
             return (Cl28Entity) ApiClient.Deserialize(response.Content, typeof(Cl28Entity), response.Headers);
         }
@@ -110,10 +110,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarPorCdProf: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarPorCdProf: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarPorCdProf: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarPorCdProf: " + response.ErrorMessage, response.ErrorMessage);
 
             return (Cl28Entity) ApiClient.Deserialize(response.Content, typeof(Cl28Entity), response.Headers);
         }
@@ -138,10 +138,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarTop5: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarTop5: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarTop5: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarTop5: " + response.ErrorMessage, response.ErrorMessage);
 
             return (List<Cl28Entity>) ApiClient.Deserialize(response.Content, typeof(List<Cl28Entity>), response.Headers);
         }
@@ -167,10 +167,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Post, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling Create: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling Create: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling Create: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling Create: " + response.ErrorMessage, response.ErrorMessage);
 
             return (Cl28Entity) ApiClient.Deserialize(response.Content, typeof(Cl28Entity), response.Headers);
         }
@@ -196,10 +196,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Delete, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling DeleteCl28ById: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling DeleteCl28ById: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling DeleteCl28ById: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling DeleteCl28ById: " + response.ErrorMessage, response.ErrorMessage);
 
             return (Cl28Entity) ApiClient.Deserialize(response.Content, typeof(Cl28Entity), response.Headers);
         }
@@ -220,10 +220,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling Index: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling Index: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling Index: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling Index: " + response.ErrorMessage, response.ErrorMessage);
 
             return (List<Cl28Entity>) ApiClient.Deserialize(response.Content, typeof(List<Cl28Entity>), response.Headers);
         }
@@ -244,10 +244,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling Index1: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling Index1: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling Index1: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling Index1: " + response.ErrorMessage, response.ErrorMessage);
 
             return (List<Cl28Entity>) ApiClient.Deserialize(response.Content, typeof(List<Cl28Entity>), response.Headers);
         }
@@ -277,10 +277,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Put, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling Update: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling Update: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling Update: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling Update: " + response.ErrorMessage, response.ErrorMessage);
 
             return (Cl28Entity) ApiClient.Deserialize(response.Content, typeof(Cl28Entity), response.Headers);
         }

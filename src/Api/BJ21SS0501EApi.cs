@@ -64,10 +64,10 @@ namespace DorvoRio.Api
 
             // A status of 400 or more carries the server's body in the exception, so the caller
             // sees the service's own error text.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultaPropostaResponse: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultaPropostaResponse: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultaPropostaResponse: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultaPropostaResponse: " + response.ErrorMessage, response.ErrorMessage);
             
             // Deserialized as plain Object, so callers get whatever untyped structure the
             // deserializer produces rather than a model class.
@@ -100,10 +100,10 @@ namespace DorvoRio.Api
 
             // Status codes from 400 up are failures; anything from 1 to 399 falls through and is
             // deserialized.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarAcompanhamentoPedido: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarAcompanhamentoPedido: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarAcompanhamentoPedido: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarAcompanhamentoPedido: " + response.ErrorMessage, response.ErrorMessage);
             
             // The cast assumes Deserialize returns the requested type; a body of another shape
             // fails here or inside Deserialize.
@@ -133,10 +133,10 @@ namespace DorvoRio.Api
 
             // Status 0 is checked only after 400 and up, so a transport failure reports
             // ErrorMessage instead of an empty body.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarPropostaPainel: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarPropostaPainel: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarPropostaPainel: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarPropostaPainel: " + response.ErrorMessage, response.ErrorMessage);
             
             // Typed result BJ21SO0501E, unlike the other lookups in this class that return Object.
             return (BJ21SO0501E) ApiClient.Deserialize(response.Content, typeof(BJ21SO0501E), response.Headers);
@@ -166,10 +166,10 @@ namespace DorvoRio.Api
 
             // A 3xx response is not treated as an error and its body is passed to the
             // deserializer.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarPropostaPorNrProp: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarPropostaPorNrProp: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarPropostaPorNrProp: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarPropostaPorNrProp: " + response.ErrorMessage, response.ErrorMessage);
             
             // Untyped result; callers must inspect the returned object themselves.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
@@ -197,10 +197,10 @@ namespace DorvoRio.Api
 
 
             // 4xx and 5xx throw with the response body as message and error content.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarProposta: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarProposta: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarProposta: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarProposta: " + response.ErrorMessage, response.ErrorMessage);
             
             // Cast to ConsultaPropostaResponse, matching the type passed to Deserialize.
             return (ConsultaPropostaResponse) ApiClient.Deserialize(response.Content, typeof(ConsultaPropostaResponse), response.Headers);
@@ -232,10 +232,10 @@ namespace DorvoRio.Api
 
             // Failures carry the HTTP status code; a status of 0 means no HTTP response was
             // received.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarPropostasPorCpfcnpj: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarPropostasPorCpfcnpj: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarPropostasPorCpfcnpj: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarPropostasPorCpfcnpj: " + response.ErrorMessage, response.ErrorMessage);
             
             // Untyped result, possibly several proposals for one document number.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
@@ -272,10 +272,10 @@ if (nrStatus != null) queryParams.Add("nrStatus", ApiClient.ParameterToString(nr
 
 
             // Same error mapping as the other calls: 400 and up, then status 0.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling FiltrarPainelControle: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling FiltrarPainelControle: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling FiltrarPainelControle: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling FiltrarPainelControle: " + response.ErrorMessage, response.ErrorMessage);
             
             // Untyped result from the filter endpoint.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
@@ -305,10 +305,10 @@ if (nrStatus != null) queryParams.Add("nrStatus", ApiClient.ParameterToString(nr
 
 
             // Error responses from proposal generation throw with the server body attached.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling GerarPropostaPorSimulacao: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling GerarPropostaPorSimulacao: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling GerarPropostaPorSimulacao: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling GerarPropostaPorSimulacao: " + response.ErrorMessage, response.ErrorMessage);
             
             // Untyped result; the generated proposal's shape is not fixed by this client.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);

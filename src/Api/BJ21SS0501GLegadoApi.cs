@@ -58,10 +58,10 @@ namespace DorvoRio.Api
 
 
             // Status 400 and up or status 0 throws ApiException; any other status is deserialized.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling GerarInstrumentoContratualLegado: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling GerarInstrumentoContratualLegado: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling GerarInstrumentoContratualLegado: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling GerarInstrumentoContratualLegado: " + response.ErrorMessage, response.ErrorMessage);
             
             // Typed as MovimentacaoPropostaResponse.
             return (MovimentacaoPropostaResponse) ApiClient.Deserialize(response.Content, typeof(MovimentacaoPropostaResponse), response.Headers);

@@ -57,10 +57,10 @@ namespace DorvoRio.Api
 
             // Server errors throw with the body; transport failures with status 0 throw with
             // ErrorMessage.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling AtualizarDadosPortabilidade: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling AtualizarDadosPortabilidade: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling AtualizarDadosPortabilidade: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling AtualizarDadosPortabilidade: " + response.ErrorMessage, response.ErrorMessage);
             
             // Untyped result.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
@@ -88,10 +88,10 @@ namespace DorvoRio.Api
 
 
             // Each failed call throws, so no partial result is returned to the caller.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling CadastrarProposta: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling CadastrarProposta: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling CadastrarProposta: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling CadastrarProposta: " + response.ErrorMessage, response.ErrorMessage);
             
             // The result is an ApiResponseMessage, not the created proposal itself.
             return (ApiResponseMessage) ApiClient.Deserialize(response.Content, typeof(ApiResponseMessage), response.Headers);
@@ -118,10 +118,10 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Post, queryParams, postBody, null, null, null, null);
 
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling CadastrarProspeccao: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling CadastrarProspeccao: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling CadastrarProspeccao: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling CadastrarProspeccao: " + response.ErrorMessage, response.ErrorMessage);
             
             // Returns an ApiResponseMessage, like proposal registration.
             return (ApiResponseMessage) ApiClient.Deserialize(response.Content, typeof(ApiResponseMessage), response.Headers);
@@ -148,10 +148,10 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Post, queryParams, postBody, null, null, null, null);
 
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarMovimentacaoProposta: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarMovimentacaoProposta: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarMovimentacaoProposta: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarMovimentacaoProposta: " + response.ErrorMessage, response.ErrorMessage);
             
             // Typed result ConsultarMovimentacaoPropostaResponse.
             return (ConsultarMovimentacaoPropostaResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarMovimentacaoPropostaResponse), response.Headers);

@@ -55,10 +55,10 @@ namespace DorvoRio.Api
 
             // Errors such as an unknown postal code come back as ApiException only if the server
             // answers with status 400 or more.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarLogradouro: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarLogradouro: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarLogradouro: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarLogradouro: " + response.ErrorMessage, response.ErrorMessage);
             
             // Typed result BJ21S0501M.
             return (BJ21S0501M) ApiClient.Deserialize(response.Content, typeof(BJ21S0501M), response.Headers);

@@ -57,10 +57,10 @@ if (nmModulo != null) queryParams.Add("nmModulo", ApiClient.ParameterToString(nm
 
 
             // Same error mapping as the other calls.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling BuscarMenuPrincipal: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling BuscarMenuPrincipal: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling BuscarMenuPrincipal: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling BuscarMenuPrincipal: " + response.ErrorMessage, response.ErrorMessage);
             
             // Typed result ListaMenusDTO.
             return (ListaMenusDTO) ApiClient.Deserialize(response.Content, typeof(ListaMenusDTO), response.Headers);

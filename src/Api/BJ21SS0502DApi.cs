@@ -54,10 +54,10 @@ if (cdIbge != null) queryParams.Add("cdIbge", ApiClient.ParameterToString(cdIbge
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, null, null, null, null, null);
 
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarCidadePorEstado: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarCidadePorEstado: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarCidadePorEstado: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarCidadePorEstado: " + response.ErrorMessage, response.ErrorMessage);
             
             // Returns a list; an empty JSON array gives an empty list rather than an error.
             return (List<TG03Entity>) ApiClient.Deserialize(response.Content, typeof(List<TG03Entity>), response.Headers);

@@ -54,10 +54,10 @@ namespace DorvoRio.Api
 
 
             // 4xx and 5xx throw with the body; status 0 throws with ErrorMessage.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarNacionalidadePorCdPais: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarNacionalidadePorCdPais: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarNacionalidadePorCdPais: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarNacionalidadePorCdPais: " + response.ErrorMessage, response.ErrorMessage);
             
             // Returns a list of TG06Entity, the same type as the unfiltered lookup below.
             return (List<TG06Entity>) ApiClient.Deserialize(response.Content, typeof(List<TG06Entity>), response.Headers);
@@ -81,10 +81,10 @@ namespace DorvoRio.Api
 
 
             // Same failure mapping: 400 and up, then status 0.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarNacionalidades: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarNacionalidades: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarNacionalidades: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarNacionalidades: " + response.ErrorMessage, response.ErrorMessage);
             
             // Returns the full list; an empty array gives an empty list.
             return (List<TG06Entity>) ApiClient.Deserialize(response.Content, typeof(List<TG06Entity>), response.Headers);

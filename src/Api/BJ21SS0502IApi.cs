@@ -52,10 +52,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling Index2: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling Index2: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling Index2: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling Index2: " + response.ErrorMessage, response.ErrorMessage);
 
             return (List<BJ21SO0502I>) ApiClient.Deserialize(response.Content, typeof(List<BJ21SO0502I>), response.Headers);
         }
@@ -76,10 +76,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling Index3: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling Index3: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling Index3: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling Index3: " + response.ErrorMessage, response.ErrorMessage);
 
             return (List<BJ21SO0502I>) ApiClient.Deserialize(response.Content, typeof(List<BJ21SO0502I>), response.Headers);
         }

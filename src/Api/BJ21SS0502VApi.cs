@@ -59,10 +59,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarCRespPorMunicipios: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarCRespPorMunicipios: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarCRespPorMunicipios: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarCRespPorMunicipios: " + response.ErrorMessage, response.ErrorMessage);
 
             return (List<BJ21SO0502V>) ApiClient.Deserialize(response.Content, typeof(List<BJ21SO0502V>), response.Headers);
         }

@@ -75,10 +75,10 @@ if (vlFatrab != null) queryParams.Add("vlFatrab", ApiClient.ParameterToString(vl
             // Any status of 400 or above throws with the response body as the message. Status 0
             // means no HTTP status came back at all, so RestSharp's ErrorMessage is reported
             // instead of a body. Statuses below 400 fall through to deserialization.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConfiguraValores: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConfiguraValores: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConfiguraValores: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConfiguraValores: " + response.ErrorMessage, response.ErrorMessage);
 
             // The cast must name the same type passed to Deserialize; if the two differ, the cast
             // fails at run time rather than at compile time.
@@ -109,10 +109,10 @@ if (vlFatrab != null) queryParams.Add("vlFatrab", ApiClient.ParameterToString(vl
                 RestSharp.Method.Get, queryParams, postBody, null, null, null,
                 null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarFinalidadeCredito: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarFinalidadeCredito: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarFinalidadeCredito: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarFinalidadeCredito: " + response.ErrorMessage, response.ErrorMessage);
 
             return (ConsultarFinalidadeCreditoResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarFinalidadeCreditoResponse), response.Headers);
         }
@@ -144,10 +144,10 @@ if (cdTpope != null) queryParams.Add("cdTpope", ApiClient.ParameterToString(cdTp
                 RestSharp.Method.Get, queryParams, postBody, null, null, null,
                 null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarFinancDeInteresse: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarFinancDeInteresse: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarFinancDeInteresse: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarFinancDeInteresse: " + response.ErrorMessage, response.ErrorMessage);
 
             // The body is read as a JSON array, so the list comes back empty or filled depending
             // on the response; it is not checked for null here.
@@ -183,10 +183,10 @@ if (cdTpope != null) queryParams.Add("cdTpope", ApiClient.ParameterToString(cdTp
 
             // A status-0 response means the request failed before any HTTP status arrived, so the
             // exception carries the transport error message.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarFinancInteresseAtivosPorTipoOperacao: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarFinancInteresseAtivosPorTipoOperacao: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarFinancInteresseAtivosPorTipoOperacao: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarFinancInteresseAtivosPorTipoOperacao: " + response.ErrorMessage, response.ErrorMessage);
 
             return (List<SC366Entity>) ApiClient.Deserialize(response.Content, typeof(List<SC366Entity>), response.Headers);
         }
@@ -215,10 +215,10 @@ if (cdTpope != null) queryParams.Add("cdTpope", ApiClient.ParameterToString(cdTp
 
             // The error handling matches the other calls: 400 and above reports the body, and 0
             // reports the transport error.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarLinhaInteresse: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarLinhaInteresse: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarLinhaInteresse: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarLinhaInteresse: " + response.ErrorMessage, response.ErrorMessage);
 
             return (LinhaInteresseView) ApiClient.Deserialize(response.Content, typeof(LinhaInteresseView), response.Headers);
         }

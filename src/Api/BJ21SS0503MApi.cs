@@ -62,10 +62,10 @@ namespace DorvoRio.Api
 
             // Status 400 and above throws with the body, and status 0 throws with the transport
             // error. Everything else is treated as success and deserialized.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling AtividadesPorTpOperacaoRepository: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling AtividadesPorTpOperacaoRepository: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling AtividadesPorTpOperacaoRepository: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling AtividadesPorTpOperacaoRepository: " + response.ErrorMessage, response.ErrorMessage);
 
             // Expects a JSON array of BJ21SO0503M items in the response body.
             return (List<BJ21SO0503M>) ApiClient.Deserialize(response.Content, typeof(List<BJ21SO0503M>), response.Headers);

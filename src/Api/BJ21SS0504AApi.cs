@@ -71,10 +71,10 @@ namespace DorvoRio.Api
 
             // Status 400 and above throws with the response body, and status 0 throws with
             // RestSharp's ErrorMessage, since no HTTP response was received.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling AbrirProspeccao: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling AbrirProspeccao: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling AbrirProspeccao: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling AbrirProspeccao: " + response.ErrorMessage, response.ErrorMessage);
 
             // The result is deserialized as a plain object, so callers get an untyped value and
             // must inspect it themselves.
@@ -199,10 +199,10 @@ namespace DorvoRio.Api
 
             // A non-success status throws before the body is read, so no partial result is
             // returned.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling CadastrarAgente: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling CadastrarAgente: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling CadastrarAgente: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling CadastrarAgente: " + response.ErrorMessage, response.ErrorMessage);
 
             // Returned untyped, the same way as AbrirProspeccao.
             return (object) ApiClient.Deserialize(response.Content, typeof(object), response.Headers);
@@ -241,10 +241,10 @@ namespace DorvoRio.Api
 
             // Errors surface as ApiException: status 400 and above carries the body, and status 0
             // carries the transport error.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling CadastrarUsuario: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling CadastrarUsuario: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling CadastrarUsuario: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling CadastrarUsuario: " + response.ErrorMessage, response.ErrorMessage);
 
             // Deserialized as ApiResponseMessage, so the server must answer in that shape or the
             // fields come back unset.
@@ -284,10 +284,10 @@ namespace DorvoRio.Api
 
             // Same error rule as the other calls: 400 and above reports the body, and 0 reports
             // the transport error.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling CriarContaUsuario: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling CriarContaUsuario: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling CriarContaUsuario: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling CriarContaUsuario: " + response.ErrorMessage, response.ErrorMessage);
 
             // Deserialized as ApiResponseMessage, like CadastrarUsuario.
             return (ApiResponseMessage) ApiClient.Deserialize(response.Content, typeof(ApiResponseMessage), response.Headers);

@@ -73,10 +73,10 @@ if (sort != null) queryParams.Add("sort", ApiClient.ParameterToString(sort)); //
 
             // Status 400 and above throws with the body, and status 0 throws with the transport
             // error.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultaClientes: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultaClientes: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultaClientes: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultaClientes: " + response.ErrorMessage, response.ErrorMessage);
 
             // The page wrapper is deserialized whole, so paging metadata and items come back
             // together.
@@ -132,10 +132,10 @@ if (sort != null) queryParams.Add("sort", ApiClient.ParameterToString(sort)); //
 
             // Status 400 and above throws with the body, and status 0 throws with the transport
             // error.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarConsentimentosCliente: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarConsentimentosCliente: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarConsentimentosCliente: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarConsentimentosCliente: " + response.ErrorMessage, response.ErrorMessage);
 
             // Deserialized as ConsentimentoClienteDTO.
             return (ConsentimentoClienteDTO) ApiClient.Deserialize(response.Content, typeof(ConsentimentoClienteDTO), response.Headers);
@@ -187,10 +187,10 @@ if (sort != null) queryParams.Add("sort", ApiClient.ParameterToString(sort)); //
                 null);
 
             // Errors are handled the same way as the consent query.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ImprimirConsentimentosCliente: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ImprimirConsentimentosCliente: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ImprimirConsentimentosCliente: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ImprimirConsentimentosCliente: " + response.ErrorMessage, response.ErrorMessage);
 
             // The report response is read as the same ConsentimentoClienteDTO type as the query,
             // not as a file or stream.

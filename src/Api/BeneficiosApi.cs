@@ -52,10 +52,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarEspecieBeneficio: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarEspecieBeneficio: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarEspecieBeneficio: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarEspecieBeneficio: " + response.ErrorMessage, response.ErrorMessage);
 
             return (ConsultarEspecieBeneficioResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarEspecieBeneficioResponse), response.Headers);
         }

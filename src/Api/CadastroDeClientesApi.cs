@@ -72,14 +72,14 @@ namespace DorvoRio.Api
 
             // A status of 0 means no HTTP response arrived at all, such as a connection failure.
             // That is why it is handled apart from real HTTP error codes.
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             // Codes of 400 and above throw with the response body as the error content. Codes from
             // 1 to 399 fall through to deserialization.
             if (statusCode >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling CadastrarCliente: " + response.Content, response.Content);
+                throw new ApiException (response.StatusCode, "Error calling CadastrarCliente: " + response.Content, response.Content);
             else if (statusCode == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling CadastrarCliente: " + response.ErrorMessage, response.ErrorMessage);
+                throw new ApiException (response.StatusCode, "Error calling CadastrarCliente: " + response.ErrorMessage, response.ErrorMessage);
             
             return (ApiResponseMessage) ApiClient.Deserialize(response.Content, typeof(ApiResponseMessage), response.Headers);
         }
@@ -105,12 +105,12 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarCamposObrigatorios: " + response.Content, response.Content);
+                throw new ApiException (response.StatusCode, "Error calling ConsultarCamposObrigatorios: " + response.Content, response.Content);
             else if (statusCode == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarCamposObrigatorios: " + response.ErrorMessage, response.ErrorMessage);
+                throw new ApiException (response.StatusCode, "Error calling ConsultarCamposObrigatorios: " + response.ErrorMessage, response.ErrorMessage);
             
             // This GET sends no body and no query parameters. The reply is read as the same form
             // type that CadastrarCliente sends.

@@ -71,14 +71,14 @@ namespace DorvoRio.Api
 
             // A status of 0 means the request never got an HTTP reply. The branch below then
             // reports ErrorMessage rather than Content.
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             // Any code of 400 or more throws with the raw body attached. Only codes from 1 to 399
             // reach deserialization.
             if (statusCode >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling CalcularPropostaBndes: " + response.Content, response.Content);
+                throw new ApiException (response.StatusCode, "Error calling CalcularPropostaBndes: " + response.Content, response.Content);
             else if (statusCode == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling CalcularPropostaBndes: " + response.ErrorMessage, response.ErrorMessage);
+                throw new ApiException (response.StatusCode, "Error calling CalcularPropostaBndes: " + response.ErrorMessage, response.ErrorMessage);
             
             // The result is deserialized as plain Object, not a typed model, so callers must
             // inspect or convert what Deserialize returns for that type.
@@ -110,12 +110,12 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Post, queryParams, postBody, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling CalcularTarifa: " + response.Content, response.Content);
+                throw new ApiException (response.StatusCode, "Error calling CalcularTarifa: " + response.Content, response.Content);
             else if (statusCode == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling CalcularTarifa: " + response.ErrorMessage, response.ErrorMessage);
+                throw new ApiException (response.StatusCode, "Error calling CalcularTarifa: " + response.ErrorMessage, response.ErrorMessage);
             
             // Like the other calculations, the fee result comes back untyped as Object.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
@@ -146,12 +146,12 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Post, queryParams, postBody, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling RecalcularPrestacao: " + response.Content, response.Content);
+                throw new ApiException (response.StatusCode, "Error calling RecalcularPrestacao: " + response.Content, response.Content);
             else if (statusCode == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling RecalcularPrestacao: " + response.ErrorMessage, response.ErrorMessage);
+                throw new ApiException (response.StatusCode, "Error calling RecalcularPrestacao: " + response.ErrorMessage, response.ErrorMessage);
             
             // The recalculated instalments are returned untyped as Object, so callers are
             // responsible for reading their shape.

@@ -71,14 +71,14 @@ namespace DorvoRio.Api
 
             // A status of 0 signals a transport failure with no HTTP response. In that case
             // ErrorMessage, not Content, carries the reason.
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             // Errors of 400 and above throw with the server body included. A successful code still
             // needs a body that can be parsed as BJ21SO0501C.
             if (statusCode >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling CalcProsp: " + response.Content, response.Content);
+                throw new ApiException (response.StatusCode, "Error calling CalcProsp: " + response.Content, response.Content);
             else if (statusCode == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling CalcProsp: " + response.ErrorMessage, response.ErrorMessage);
+                throw new ApiException (response.StatusCode, "Error calling CalcProsp: " + response.ErrorMessage, response.ErrorMessage);
             
             return (BJ21SO0501C) ApiClient.Deserialize(response.Content, typeof(BJ21SO0501C), response.Headers);
         }
@@ -108,12 +108,12 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Post, queryParams, postBody, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling CalcularDescontoRecebiveis: " + response.Content, response.Content);
+                throw new ApiException (response.StatusCode, "Error calling CalcularDescontoRecebiveis: " + response.Content, response.Content);
             else if (statusCode == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling CalcularDescontoRecebiveis: " + response.ErrorMessage, response.ErrorMessage);
+                throw new ApiException (response.StatusCode, "Error calling CalcularDescontoRecebiveis: " + response.ErrorMessage, response.ErrorMessage);
             
             // Unlike the untyped calculations in CalculoApi, this reply is read into a typed
             // output model.
@@ -147,12 +147,12 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Post, queryParams, postBody, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling CalcularParcelasApp: " + response.Content, response.Content);
+                throw new ApiException (response.StatusCode, "Error calling CalcularParcelasApp: " + response.Content, response.Content);
             else if (statusCode == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling CalcularParcelasApp: " + response.ErrorMessage, response.ErrorMessage);
+                throw new ApiException (response.StatusCode, "Error calling CalcularParcelasApp: " + response.ErrorMessage, response.ErrorMessage);
             
             // Codes from 1 to 399 all reach this point and are treated as success, then
             // deserialized as CalcularParcelasResponse.

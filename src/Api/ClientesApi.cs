@@ -72,12 +72,12 @@ namespace DorvoRio.Api
 
             // A status of 0 means no HTTP response arrived, and the branch below reports the
             // transport ErrorMessage.
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultaClientes1: " + response.Content, response.Content);
+                throw new ApiException (response.StatusCode, "Error calling ConsultaClientes1: " + response.Content, response.Content);
             else if (statusCode == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultaClientes1: " + response.ErrorMessage, response.ErrorMessage);
+                throw new ApiException (response.StatusCode, "Error calling ConsultaClientes1: " + response.ErrorMessage, response.ErrorMessage);
             
             return (ApiResponseMessage) ApiClient.Deserialize(response.Content, typeof(ApiResponseMessage), response.Headers);
         }

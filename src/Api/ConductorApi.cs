@@ -71,12 +71,12 @@ namespace DorvoRio.Api
 
             // A status of 0 means the call produced no HTTP response. It throws with ErrorMessage
             // rather than Content.
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling CadastrarPessoa: " + response.Content, response.Content);
+                throw new ApiException (response.StatusCode, "Error calling CadastrarPessoa: " + response.Content, response.Content);
             else if (statusCode == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling CadastrarPessoa: " + response.ErrorMessage, response.ErrorMessage);
+                throw new ApiException (response.StatusCode, "Error calling CadastrarPessoa: " + response.ErrorMessage, response.ErrorMessage);
             
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
         }

@@ -77,12 +77,12 @@ namespace DorvoRio.Api
 
             // A status of 0 signals a transport failure with no HTTP reply, so ErrorMessage
             // becomes the exception content.
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling Autoriza: " + response.Content, response.Content);
+                throw new ApiException (response.StatusCode, "Error calling Autoriza: " + response.Content, response.Content);
             else if (statusCode == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling Autoriza: " + response.ErrorMessage, response.ErrorMessage);
+                throw new ApiException (response.StatusCode, "Error calling Autoriza: " + response.ErrorMessage, response.ErrorMessage);
             
             return (ApiResponseMessage) ApiClient.Deserialize(response.Content, typeof(ApiResponseMessage), response.Headers);
         }
@@ -115,12 +115,12 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling Consultar: " + response.Content, response.Content);
+                throw new ApiException (response.StatusCode, "Error calling Consultar: " + response.Content, response.Content);
             else if (statusCode == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling Consultar: " + response.ErrorMessage, response.ErrorMessage);
+                throw new ApiException (response.StatusCode, "Error calling Consultar: " + response.ErrorMessage, response.ErrorMessage);
             
             // Any code from 1 to 399 is treated as success and read as ApiResponseMessage.
             return (ApiResponseMessage) ApiClient.Deserialize(response.Content, typeof(ApiResponseMessage), response.Headers);
@@ -167,12 +167,12 @@ namespace DorvoRio.Api
 
             // A status of 0 means there was no HTTP response, so the error text comes from
             // ErrorMessage.
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling GerarTermoAutorizacao: " + response.Content, response.Content);
+                throw new ApiException (response.StatusCode, "Error calling GerarTermoAutorizacao: " + response.Content, response.Content);
             else if (statusCode == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling GerarTermoAutorizacao: " + response.ErrorMessage, response.ErrorMessage);
+                throw new ApiException (response.StatusCode, "Error calling GerarTermoAutorizacao: " + response.ErrorMessage, response.ErrorMessage);
             
             return (GerarTermoAutorizacaoResponse) ApiClient.Deserialize(response.Content, typeof(GerarTermoAutorizacaoResponse), response.Headers);
         }

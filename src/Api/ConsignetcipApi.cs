@@ -88,14 +88,14 @@ namespace DorvoRio.Api
                 Method.Get, queryParams, postBody, null, null, null, null);
 
             // A status of 0 means no HTTP response, and it is reported through ErrorMessage.
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             // Errors of 400 and above carry the server body. The margin result itself comes back
             // as untyped Object.
             if (statusCode >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarMargem: " + response.Content, response.Content);
+                throw new ApiException (response.StatusCode, "Error calling ConsultarMargem: " + response.Content, response.Content);
             else if (statusCode == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarMargem: " + response.ErrorMessage, response.ErrorMessage);
+                throw new ApiException (response.StatusCode, "Error calling ConsultarMargem: " + response.ErrorMessage, response.ErrorMessage);
             
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
         }
@@ -145,12 +145,12 @@ namespace DorvoRio.Api
 
             // A status of 0 is a transport failure with no reply, so ErrorMessage is used as the
             // error content.
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarMargem1: " + response.Content, response.Content);
+                throw new ApiException (response.StatusCode, "Error calling ConsultarMargem1: " + response.Content, response.Content);
             else if (statusCode == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarMargem1: " + response.ErrorMessage, response.ErrorMessage);
+                throw new ApiException (response.StatusCode, "Error calling ConsultarMargem1: " + response.ErrorMessage, response.ErrorMessage);
             
             // The margin reply is returned as plain Object, and callers must interpret its
             // structure.
@@ -204,12 +204,12 @@ namespace DorvoRio.Api
                 Method.Get, queryParams, postBody, null, null, null, null);
 
             // A status of 0 means no HTTP response, so the thrown exception carries ErrorMessage.
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarMargem2: " + response.Content, response.Content);
+                throw new ApiException (response.StatusCode, "Error calling ConsultarMargem2: " + response.Content, response.Content);
             else if (statusCode == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarMargem2: " + response.ErrorMessage, response.ErrorMessage);
+                throw new ApiException (response.StatusCode, "Error calling ConsultarMargem2: " + response.ErrorMessage, response.ErrorMessage);
             
             // Codes from 1 to 399 are accepted, and the body is returned untyped as Object.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);

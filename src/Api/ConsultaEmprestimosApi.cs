@@ -68,9 +68,9 @@ namespace DorvoRio.Api
                 DorvoRio.RestSharp.Method.Get, queryParams, postBody, null, null, null, 
                 null);
     
-            // Casting the status enum to int gives the raw HTTP code, for example 404, which the
+            // The status is the raw HTTP code, for example 404, which the
             // checks below compare as a number.
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
                             
             // Codes of 400 and above carry the response body in the exception. Code 0 means no
             // HTTP response arrived, so RestSharp's ErrorMessage is used instead. Any other code,
@@ -112,7 +112,7 @@ namespace DorvoRio.Api
     
             // This is the same status handling as in ConsultarContratosAtivos: 400 and above, or
             // 0, throws; everything else is deserialized.
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
                             
             if (statusCode >= 400)
                 throw new ApiException (statusCode, "Error calling ConsultarContratosReneg: " + response.Content, response.Content);
@@ -148,7 +148,7 @@ namespace DorvoRio.Api
                 null);
     
             // Only codes of 400 and above, or 0, count as failures here.
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
                             
             if (statusCode >= 400)
                 throw new ApiException (statusCode, "Error calling ConsultarEmprestimos: " + response.Content, response.Content);
@@ -187,7 +187,7 @@ namespace DorvoRio.Api
     
             // A body-level failure reported with a 2xx code is not detected here; only 400 and
             // above, or 0, raise an error.
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
                             
             if (statusCode >= 400)
                 throw new ApiException (statusCode, "Error calling ConsultarSaldoRefin: " + response.Content, response.Content);
@@ -226,7 +226,7 @@ namespace DorvoRio.Api
     
             // A status of 0 signals a transport failure, such as a refused connection or timeout,
             // rather than an HTTP reply.
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
                             
             if (statusCode >= 400)
                 throw new ApiException (statusCode, "Error calling GerarTermoAceite: " + response.Content, response.Content);
@@ -258,7 +258,7 @@ namespace DorvoRio.Api
     
             // The same failure rule applies as elsewhere: 400 and above, or 0, throws an
             // ApiException.
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
                             
             if (statusCode >= 400)
                 throw new ApiException (statusCode, "Error calling TiposEmprestimos: " + response.Content, response.Content);

@@ -68,7 +68,7 @@ namespace DorvoRio.Api
     
             // The raw numeric code decides the outcome. 400 and above carries the body as the
             // error text, 0 carries RestSharp's ErrorMessage because no response arrived.
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
                             
             if (statusCode >= 400)
                 throw new ApiException (statusCode, "Error calling AplicarDescontoContrato: " + response.Content, response.Content);

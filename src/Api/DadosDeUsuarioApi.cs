@@ -67,7 +67,7 @@ namespace DorvoRio.Api
     
             // A status of 0 means the request failed before any HTTP reply, so there is no content
             // to report.
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
                             
             // Errors are thrown before deserialization so that a failed lookup never returns a
             // partial list.

@@ -68,7 +68,7 @@ namespace DorvoRio.Api
 
             // The status is read as an int so one comparison covers the whole error range and the
             // zero case below.
-            int StatusCode = (int) response.StatusCode;
+            int StatusCode = response.StatusCode;
 
             // Codes 400 and above carry the server's body in the exception; codes below 400 other
             // than zero go on to deserialization.
@@ -112,7 +112,7 @@ namespace DorvoRio.Api
 
             // A zero status means no HTTP answer arrived, so the exception carries RestSharp's
             // ErrorMessage instead of a body.
-            int StatusCode = (int) response.StatusCode;
+            int StatusCode = response.StatusCode;
 
             // The error check runs before deserialization, so a failed delete never yields an
             // ApiResponseMessage.
@@ -146,7 +146,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Post, queryParams, ApiClient.Serialize(input), null, null, null, null);
 
-            int StatusCode = (int) response.StatusCode;
+            int StatusCode = response.StatusCode;
 
             if (StatusCode >= 400)
                 throw new ApiException(StatusCode, "Error calling GerarInstrumentoContratualLegado: " + response.Content, response.Content);
@@ -183,7 +183,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, ApiClient.Serialize(request), null, null, null, null);
 
-            int StatusCode = (int) response.StatusCode;
+            int StatusCode = response.StatusCode;
 
             if (StatusCode >= 400)
                 throw new ApiException(StatusCode, "Error calling GerarInstrumentoContratual: " + response.Content, response.Content);
@@ -222,7 +222,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Post, queryParams, ApiClient.Serialize(parametros), null, null, null, null);
 
-            int StatusCode = (int) response.StatusCode;
+            int StatusCode = response.StatusCode;
 
             if (StatusCode >= 400)
                 throw new ApiException(StatusCode, "Error calling IncluirDocumentoPessoaFisicaJuridica: " + response.Content, response.Content);
@@ -268,7 +268,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, null, null, null, null, null);
 
-            int StatusCode = (int) response.StatusCode;
+            int StatusCode = response.StatusCode;
 
             if (StatusCode >= 400)
                 throw new ApiException(StatusCode, "Error calling ObterBoletoRenegociacao: " + response.Content, response.Content);
@@ -315,7 +315,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Post, queryParams, ApiClient.Serialize(request), null, null, null, null);
 
-            int StatusCode = (int) response.StatusCode;
+            int StatusCode = response.StatusCode;
 
             if (StatusCode >= 400)
                 throw new ApiException(StatusCode, "Error calling ObterDocumentoFichaCadastral: " + response.Content, response.Content);
@@ -360,7 +360,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Post, queryParams, ApiClient.Serialize(request), null, null, null, null);
 
-            int StatusCode = (int) response.StatusCode;
+            int StatusCode = response.StatusCode;
 
             if (StatusCode >= 400)
                 throw new ApiException(StatusCode, "Error calling ObterDocumentoFichaCadastral1: " + response.Content, response.Content);
@@ -405,7 +405,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Post, queryParams, ApiClient.Serialize(request), null, null, null, null);
 
-            int StatusCode = (int) response.StatusCode;
+            int StatusCode = response.StatusCode;
 
             if (StatusCode >= 400)
                 throw new ApiException(StatusCode, "Error calling ObterDocumentoFichaCadastral2: " + response.Content, response.Content);
@@ -437,7 +437,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, null, null, null, null, null);
 
-            int StatusCode = (int) response.StatusCode;
+            int StatusCode = response.StatusCode;
 
             if (StatusCode >= 400)
                 throw new ApiException(StatusCode, "Error calling VisualizarCcbAnexada: " + response.Content, response.Content);
@@ -476,7 +476,7 @@ namespace DorvoRio.Api
                 Method.Get, queryParams, null, null, null, null, null);
 
             // Statuses from 1xx to 3xx are not rejected and reach the deserializer as they are.
-            int StatusCode = (int) response.StatusCode;
+            int StatusCode = response.StatusCode;
 
             if (StatusCode >= 400)
                 throw new ApiException(StatusCode, "Error calling VisualizarDocumentoPessoaFisicaJuridica: " + response.Content, response.Content);

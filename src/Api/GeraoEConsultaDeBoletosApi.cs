@@ -65,7 +65,7 @@ namespace DorvoRio.Api
 
             // A zero status means the request got no HTTP answer, and codes of 400 and above are
             // server-side errors.
-            int StatusCode = (int) response.StatusCode;
+            int StatusCode = response.StatusCode;
 
             if (StatusCode >= 400)
                 throw new ApiException(StatusCode, "Error calling ConsultarPrestacoesBoleto: " + response.Content, response.Content);
@@ -96,7 +96,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Post, queryParams, ApiClient.Serialize(geraBoletosRequest), null, null, null, null);
 
-            int StatusCode = (int) response.StatusCode;
+            int StatusCode = response.StatusCode;
 
             if (StatusCode >= 400)
                 throw new ApiException(StatusCode, "Error calling GerarBoletos: " + response.Content, response.Content);

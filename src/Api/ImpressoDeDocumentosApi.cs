@@ -62,7 +62,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Post, queryParams, ApiClient.Serialize(parametros), null, null, null, null);
 
-            int StatusCode = (int) response.StatusCode;
+            int StatusCode = response.StatusCode;
 
             if (StatusCode >= 400)
                 throw new ApiException(StatusCode, "Error calling ImprimirDocumentos: " + response.Content, response.Content);

@@ -62,7 +62,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Post, queryParams, ApiClient.Serialize(parmetros), null, null, null, null);
 
-            int StatusCode = (int) response.StatusCode;
+            int StatusCode = response.StatusCode;
 
             if (StatusCode >= 400)
                 throw new ApiException(StatusCode, "Error calling IncluirAnexo1: " + response.Content, response.Content);

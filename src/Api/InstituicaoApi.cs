@@ -56,7 +56,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, null, null, null, null, null);
 
-            int StatusCode = (int) response.StatusCode;
+            int StatusCode = response.StatusCode;
 
             // Error statuses throw before deserialization, so a list is returned only for a
             // non-error answer.

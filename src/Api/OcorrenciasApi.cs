@@ -87,7 +87,7 @@ namespace DorvoRio.Api
 
             // A status of 0 means no HTTP response was received, as on a connection failure. That
             // is why it is checked separately from the HTTP error codes.
-            int localVarStatusCode = (int) localVarResponse.StatusCode;
+            int localVarStatusCode = localVarResponse.StatusCode;
 
             // A status of 400 or above raises an error carrying the response body. A status of 0
             // raises one carrying the transport error message. Any other status, including 3xx,
@@ -132,7 +132,7 @@ namespace DorvoRio.Api
 
             // The status is checked in the same order as in the other calls: 400 or above first,
             // then 0 for a failed transport.
-            int localVarStatusCode = (int) localVarResponse.StatusCode;
+            int localVarStatusCode = localVarResponse.StatusCode;
 
             if (localVarStatusCode >= 400)
                 throw new ApiException (localVarStatusCode, "Error calling ConsultarOcorrencias: " + localVarResponse.Content, localVarResponse.Content);
@@ -180,7 +180,7 @@ namespace DorvoRio.Api
                 Method.Get, localVarQueryParams, localVarPostBody, null,
                 null, null, null);
 
-            int localVarStatusCode = (int) localVarResponse.StatusCode;
+            int localVarStatusCode = localVarResponse.StatusCode;
 
             if (localVarStatusCode >= 400)
                 throw new ApiException (localVarStatusCode, "Error calling ConsultarTipoOcorrenciasPorStatus: " + localVarResponse.Content, localVarResponse.Content);
@@ -219,7 +219,7 @@ namespace DorvoRio.Api
                 Method.Get, localVarQueryParams, localVarPostBody, null,
                 null, null, null);
 
-            int localVarStatusCode = (int) localVarResponse.StatusCode;
+            int localVarStatusCode = localVarResponse.StatusCode;
 
             if (localVarStatusCode >= 400)
                 throw new ApiException (localVarStatusCode, "Error calling ConsultarTipoOcorrencias: " + localVarResponse.Content, localVarResponse.Content);
@@ -342,7 +342,7 @@ namespace DorvoRio.Api
 
             // The failure handling matches the query calls. Because this call creates data, a
             // failure may come after the server has already acted on the request.
-            int localVarStatusCode = (int) localVarResponse.StatusCode;
+            int localVarStatusCode = localVarResponse.StatusCode;
 
             if (localVarStatusCode >= 400)
                 throw new ApiException (localVarStatusCode, "Error calling IncluirOcorrenciaComStatus: " + localVarResponse.Content, localVarResponse.Content);
@@ -459,7 +459,7 @@ namespace DorvoRio.Api
 
             // A status of 0 means no response was received, and 400 or above means the server
             // rejected the request.
-            int localVarStatusCode = (int) localVarResponse.StatusCode;
+            int localVarStatusCode = localVarResponse.StatusCode;
 
             if (localVarStatusCode >= 400)
                 throw new ApiException (localVarStatusCode, "Error calling IncluirOcorrencia: " + localVarResponse.Content, localVarResponse.Content);
@@ -498,7 +498,7 @@ namespace DorvoRio.Api
                 Method.Get, localVarQueryParams, localVarPostBody, null,
                 null, null, null);
 
-            int localVarStatusCode = (int) localVarResponse.StatusCode;
+            int localVarStatusCode = localVarResponse.StatusCode;
 
             if (localVarStatusCode >= 400)
                 throw new ApiException (localVarStatusCode, "Error calling ObterOcorrencias: " + localVarResponse.Content, localVarResponse.Content);

@@ -73,7 +73,7 @@ namespace DorvoRio.Api
 
             // A status of 0 means no response was received, and 400 or above is an HTTP error.
             // Both raise ApiException.
-            int localVarStatusCode = (int) localVarResponse.StatusCode;
+            int localVarStatusCode = localVarResponse.StatusCode;
 
             if (localVarStatusCode >= 400)
                 throw new ApiException (localVarStatusCode, "Error calling ConsultarTipoPagamento: " + localVarResponse.Content, localVarResponse.Content);

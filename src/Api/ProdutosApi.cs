@@ -71,7 +71,7 @@ namespace DorvoRio.Api
 
             // A status of 0 means the transport failed, and 400 or above is an HTTP error. Both
             // raise ApiException.
-            int localVarStatusCode = (int) localVarResponse.StatusCode;
+            int localVarStatusCode = localVarResponse.StatusCode;
 
             if (localVarStatusCode >= 400)
                 throw new ApiException (localVarStatusCode, "Error calling ConsultarLinhaInteresse1: " + localVarResponse.Content, localVarResponse.Content);

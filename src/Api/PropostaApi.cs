@@ -79,7 +79,7 @@ if (nrProspeccao != null) localVarPath = localVarPath.Replace("{" + "nrProspecca
 
             // A status of 0 means no response was received, and 400 or above is an HTTP error.
             // Both raise ApiException.
-            int localVarStatusCode = (int) localVarResponse.StatusCode;
+            int localVarStatusCode = localVarResponse.StatusCode;
 
             if (localVarStatusCode >= 400)
                 throw new ApiException (localVarStatusCode, "Error calling ConsultaProspeccaoExistente: " + localVarResponse.Content, localVarResponse.Content);

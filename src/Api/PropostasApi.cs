@@ -76,7 +76,7 @@ namespace DorvoRio.Api
             // A status of 0 means no HTTP response arrived, as with a connection failure or
             // timeout. In that case Content is usually empty, which is why the branch below
             // reports ErrorMessage instead.
-            int statusCode_ = (int) response_.StatusCode;
+            int statusCode_ = response_.StatusCode;
 
             // The 400 check runs first, so any 4xx or 5xx carries the response body. Codes from 1
             // to 399, including 3xx, fall through and are deserialized as success.
@@ -125,7 +125,7 @@ namespace DorvoRio.Api
 
             // The status handling is the same as in every method here: 0 means the request failed,
             // and 400 or above means the server rejected it.
-            int statusCode_ = (int) response_.StatusCode;
+            int statusCode_ = response_.StatusCode;
 
             if (statusCode_ >= 400)
                 throw new ApiException (statusCode_, "Error calling Aceitar: " + response_.Content, response_.Content);
@@ -168,7 +168,7 @@ namespace DorvoRio.Api
             IRestResponse response_ = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Get, queryParams_, null, null, null, null, null);
 
-            int statusCode_ = (int) response_.StatusCode;
+            int statusCode_ = response_.StatusCode;
 
             if (statusCode_ >= 400)
                 throw new ApiException (statusCode_, "Error calling Buscar: " + response_.Content, response_.Content);
@@ -208,7 +208,7 @@ namespace DorvoRio.Api
             IRestResponse response_ = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Post, queryParams_, postBody_, null, null, null, null);
 
-            int statusCode_ = (int) response_.StatusCode;
+            int statusCode_ = response_.StatusCode;
 
             if (statusCode_ >= 400)
                 throw new ApiException (statusCode_, "Error calling Calcular1: " + response_.Content, response_.Content);
@@ -243,7 +243,7 @@ namespace DorvoRio.Api
             IRestResponse response_ = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Post, queryParams_, postBody_, null, null, null, null);
 
-            int statusCode_ = (int) response_.StatusCode;
+            int statusCode_ = response_.StatusCode;
 
             if (statusCode_ >= 400)
                 throw new ApiException (statusCode_, "Error calling CancelarPropostaLegado: " + response_.Content, response_.Content);
@@ -286,7 +286,7 @@ namespace DorvoRio.Api
             IRestResponse response_ = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Put, queryParams_, postBody_, null, null, null, null);
 
-            int statusCode_ = (int) response_.StatusCode;
+            int statusCode_ = response_.StatusCode;
 
             if (statusCode_ >= 400)
                 throw new ApiException (statusCode_, "Error calling Cancelar: " + response_.Content, response_.Content);
@@ -321,7 +321,7 @@ namespace DorvoRio.Api
             IRestResponse response_ = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Post, queryParams_, postBody_, null, null, null, null);
 
-            int statusCode_ = (int) response_.StatusCode;
+            int statusCode_ = response_.StatusCode;
 
             if (statusCode_ >= 400)
                 throw new ApiException (statusCode_, "Error calling ChangeResponsibleLegado: " + response_.Content, response_.Content);
@@ -353,7 +353,7 @@ namespace DorvoRio.Api
             IRestResponse response_ = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Post, queryParams_, postBody_, null, null, null, null);
 
-            int statusCode_ = (int) response_.StatusCode;
+            int statusCode_ = response_.StatusCode;
 
             if (statusCode_ >= 400)
                 throw new ApiException (statusCode_, "Error calling ConsultarCip1: " + response_.Content, response_.Content);
@@ -387,7 +387,7 @@ namespace DorvoRio.Api
             IRestResponse response_ = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Patch, queryParams_, null, null, null, null, null);
 
-            int statusCode_ = (int) response_.StatusCode;
+            int statusCode_ = response_.StatusCode;
 
             if (statusCode_ >= 400)
                 throw new ApiException (statusCode_, "Error calling Movimentar: " + response_.Content, response_.Content);
@@ -428,7 +428,7 @@ namespace DorvoRio.Api
             IRestResponse response_ = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Put, queryParams_, postBody_, null, null, null, null);
 
-            int statusCode_ = (int) response_.StatusCode;
+            int statusCode_ = response_.StatusCode;
 
             if (statusCode_ >= 400)
                 throw new ApiException (statusCode_, "Error calling MudarResposavel: " + response_.Content, response_.Content);
@@ -460,7 +460,7 @@ namespace DorvoRio.Api
             IRestResponse response_ = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Post, queryParams_, postBody_, null, null, null, null);
 
-            int statusCode_ = (int) response_.StatusCode;
+            int statusCode_ = response_.StatusCode;
 
             if (statusCode_ >= 400)
                 throw new ApiException (statusCode_, "Error calling Salvar: " + response_.Content, response_.Content);
@@ -495,7 +495,7 @@ namespace DorvoRio.Api
             IRestResponse response_ = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Post, queryParams_, postBody_, null, null, null, null);
 
-            int statusCode_ = (int) response_.StatusCode;
+            int statusCode_ = response_.StatusCode;
 
             if (statusCode_ >= 400)
                 throw new ApiException (statusCode_, "Error calling TransfStatusLegado: " + response_.Content, response_.Content);
@@ -536,7 +536,7 @@ namespace DorvoRio.Api
             IRestResponse response_ = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Put, queryParams_, postBody_, null, null, null, null);
 
-            int statusCode_ = (int) response_.StatusCode;
+            int statusCode_ = response_.StatusCode;
 
             if (statusCode_ >= 400)
                 throw new ApiException (statusCode_, "Error calling TransferirStatus: " + response_.Content, response_.Content);

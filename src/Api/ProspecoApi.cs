@@ -77,7 +77,7 @@ namespace DorvoRio.Api
             IRestResponse response_ = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Get, queryParams_, null, null, null, null, null);
 
-            int statusCode_ = (int) response_.StatusCode;
+            int statusCode_ = response_.StatusCode;
 
             if (statusCode_ >= 400)
                 throw new ApiException (statusCode_, "Error calling ConsultaProspeccaoExistente: " + response_.Content, response_.Content);
@@ -114,7 +114,7 @@ namespace DorvoRio.Api
             IRestResponse response_ = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Get, queryParams_, null, null, null, null, null);
 
-            int statusCode_ = (int) response_.StatusCode;
+            int statusCode_ = response_.StatusCode;
 
             if (statusCode_ >= 400)
                 throw new ApiException (statusCode_, "Error calling ConsultarCampanha: " + response_.Content, response_.Content);
@@ -155,7 +155,7 @@ namespace DorvoRio.Api
             IRestResponse response_ = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Post, queryParams_, postBody_, null, null, null, null);
 
-            int statusCode_ = (int) response_.StatusCode;
+            int statusCode_ = response_.StatusCode;
 
             if (statusCode_ >= 400)
                 throw new ApiException (statusCode_, "Error calling ProcessarManifestacao: " + response_.Content, response_.Content);
@@ -196,7 +196,7 @@ namespace DorvoRio.Api
             IRestResponse response_ = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Post, queryParams_, postBody_, null, null, null, null);
 
-            int statusCode_ = (int) response_.StatusCode;
+            int statusCode_ = response_.StatusCode;
 
             if (statusCode_ >= 400)
                 throw new ApiException (statusCode_, "Error calling VincularCampanha: " + response_.Content, response_.Content);

@@ -68,7 +68,7 @@ namespace DorvoRio.Api
             IRestResponse response_ = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Get, queryParams_, null, null, null, null, null);
 
-            int statusCode_ = (int) response_.StatusCode;
+            int statusCode_ = response_.StatusCode;
 
             if (statusCode_ >= 400)
                 throw new ApiException (statusCode_, "Error calling ConsultarLogradouro1: " + response_.Content, response_.Content);
@@ -105,7 +105,7 @@ namespace DorvoRio.Api
             IRestResponse response_ = (IRestResponse) ApiClient.CallApi(path_, 
                 Method.Post, queryParams_, postBody_, null, null, null, null);
 
-            int statusCode_ = (int) response_.StatusCode;
+            int statusCode_ = response_.StatusCode;
 
             if (statusCode_ >= 400)
                 throw new ApiException (statusCode_, "Error calling CriarContaUsuario1: " + response_.Content, response_.Content);

@@ -66,10 +66,10 @@ namespace DorvoRio.Api
 
             // Errors are checked in this order. A status of 400 or more throws with the response
             // body. Status codes from 1 to 399 go on to deserialization.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling CalcularRating: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling CalcularRating: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling CalcularRating: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling CalcularRating: " + response.ErrorMessage, response.ErrorMessage);
 
             // The cast matches the type passed to Deserialize. If one of them changes without the
             // other, the call fails here at run time.
@@ -106,10 +106,10 @@ namespace DorvoRio.Api
 
             // A status of 0 means no HTTP response arrived, so there is no body to report.
             // ErrorMessage carries the transport error text instead.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarPerguntasPorQuestionario: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarPerguntasPorQuestionario: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarPerguntasPorQuestionario: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarPerguntasPorQuestionario: " + response.ErrorMessage, response.ErrorMessage);
 
             return (ConsultarPerguntasQuestionarioResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarPerguntasQuestionarioResponse), response.Headers);
         }
@@ -133,10 +133,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarQuestionarios: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarQuestionarios: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarQuestionarios: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarQuestionarios: " + response.ErrorMessage, response.ErrorMessage);
 
             return (ConsultarQuestionariosResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarQuestionariosResponse), response.Headers);
         }
@@ -169,10 +169,10 @@ namespace DorvoRio.Api
 
             // Status checks work the same way as in CalcularRating. A status of 0 means the
             // request got no response, and 400 or more means the server rejected it.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling SalvarRating: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling SalvarRating: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling SalvarRating: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling SalvarRating: " + response.ErrorMessage, response.ErrorMessage);
 
             return (SalvarRatingResponse) ApiClient.Deserialize(response.Content, typeof(SalvarRatingResponse), response.Headers);
         }

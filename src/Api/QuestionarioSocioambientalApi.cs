@@ -66,10 +66,10 @@ namespace DorvoRio.Api
 
             // A status of 400 or more throws with the response body. Status 0 means no response
             // reached the client, so the error text comes from ErrorMessage.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling BuscarQuestionarioConcessaoCredito: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling BuscarQuestionarioConcessaoCredito: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling BuscarQuestionarioConcessaoCredito: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling BuscarQuestionarioConcessaoCredito: " + response.ErrorMessage, response.ErrorMessage);
 
             // This uses the same response type as BuscarQuestionarioSocioambiental and
             // SalvarQuestionario, so a change to that model affects all three.
@@ -101,10 +101,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling BuscarQuestionarioSocioambiental: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling BuscarQuestionarioSocioambiental: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling BuscarQuestionarioSocioambiental: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling BuscarQuestionarioSocioambiental: " + response.ErrorMessage, response.ErrorMessage);
 
             return (QuestionarioCreditoDigitalResponse) ApiClient.Deserialize(response.Content, typeof(QuestionarioCreditoDigitalResponse), response.Headers);
         }
@@ -135,10 +135,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling BuscarResponsabilidadeSocioambiental: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling BuscarResponsabilidadeSocioambiental: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling BuscarResponsabilidadeSocioambiental: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling BuscarResponsabilidadeSocioambiental: " + response.ErrorMessage, response.ErrorMessage);
 
             return (ResponsabilidadeSocioambientalResponse) ApiClient.Deserialize(response.Content, typeof(ResponsabilidadeSocioambientalResponse), response.Headers);
         }
@@ -167,10 +167,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarGrupos: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarGrupos: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarGrupos: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarGrupos: " + response.ErrorMessage, response.ErrorMessage);
 
             // The result is deserialized as a plain Object, so callers get an untyped structure
             // and must read its shape themselves.
@@ -205,10 +205,10 @@ namespace DorvoRio.Api
 
             // A status of 400 or more throws with the server body. Status 0 throws with the
             // transport error, because there is no body in that case.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling SalvarQuestionario: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling SalvarQuestionario: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling SalvarQuestionario: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling SalvarQuestionario: " + response.ErrorMessage, response.ErrorMessage);
 
             return (QuestionarioCreditoDigitalResponse) ApiClient.Deserialize(response.Content, typeof(QuestionarioCreditoDigitalResponse), response.Headers);
         }
@@ -240,10 +240,10 @@ namespace DorvoRio.Api
 
             // Errors are handled in the same order as the other calls. HTTP errors carry the
             // response content, and status 0 carries ErrorMessage.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling SalvarResponsabilidadeSocioambiental: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling SalvarResponsabilidadeSocioambiental: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling SalvarResponsabilidadeSocioambiental: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling SalvarResponsabilidadeSocioambiental: " + response.ErrorMessage, response.ErrorMessage);
 
             return (SalvarRsaResponse) ApiClient.Deserialize(response.Content, typeof(SalvarRsaResponse), response.Headers);
         }

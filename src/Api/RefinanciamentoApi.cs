@@ -67,10 +67,10 @@ namespace DorvoRio.Api
 
             // A status of 400 or more throws with the response content. Status 0 means no response
             // was received and uses ErrorMessage.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarContratosRefinanciamento: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarContratosRefinanciamento: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarContratosRefinanciamento: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarContratosRefinanciamento: " + response.ErrorMessage, response.ErrorMessage);
 
             // The result is deserialized into ConsultarContratosRefinanciamentoResponse. A type
             // mismatch fails at the cast.

@@ -65,10 +65,10 @@ namespace DorvoRio.Api
 
             // A status of 400 or more throws with the response content. Status 0 means no response
             // arrived, so ErrorMessage is used.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling GerarAprovacaoCreditoCHP: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling GerarAprovacaoCreditoCHP: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling GerarAprovacaoCreditoCHP: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling GerarAprovacaoCreditoCHP: " + response.ErrorMessage, response.ErrorMessage);
 
             // The document comes back as JSON deserialized into Arquivo, not as a raw byte stream.
             return (Arquivo) ApiClient.Deserialize(response.Content, typeof(Arquivo), response.Headers);
@@ -98,10 +98,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling GerarCetCHP: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling GerarCetCHP: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling GerarCetCHP: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling GerarCetCHP: " + response.ErrorMessage, response.ErrorMessage);
 
             // The response body must be JSON matching Arquivo. Any other content fails in
             // Deserialize or at the cast.
@@ -131,10 +131,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling GerarFicha: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling GerarFicha: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling GerarFicha: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling GerarFicha: " + response.ErrorMessage, response.ErrorMessage);
 
             return (Arquivo) ApiClient.Deserialize(response.Content, typeof(Arquivo), response.Headers);
         }
@@ -165,10 +165,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling GerarRelatorioAcompanhamentoPedido: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling GerarRelatorioAcompanhamentoPedido: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling GerarRelatorioAcompanhamentoPedido: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling GerarRelatorioAcompanhamentoPedido: " + response.ErrorMessage, response.ErrorMessage);
 
             // This returns GerarRelatorioResponse instead of Arquivo, so callers handle it
             // differently from the CHP documents.
@@ -199,10 +199,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling GerarRelatorioQuestionario: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling GerarRelatorioQuestionario: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling GerarRelatorioQuestionario: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling GerarRelatorioQuestionario: " + response.ErrorMessage, response.ErrorMessage);
 
             return (GerarRelatorioResponse) ApiClient.Deserialize(response.Content, typeof(GerarRelatorioResponse), response.Headers);
         }
@@ -233,10 +233,10 @@ namespace DorvoRio.Api
 
             // A status of 400 or more throws with the server content. Status 0 throws with the
             // transport error message.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling GerarSinteseCHP: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling GerarSinteseCHP: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling GerarSinteseCHP: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling GerarSinteseCHP: " + response.ErrorMessage, response.ErrorMessage);
 
             return (Arquivo) ApiClient.Deserialize(response.Content, typeof(Arquivo), response.Headers);
         }

@@ -76,10 +76,10 @@ namespace DorvoRio.Api
             // Any status of 400 or above is turned into an ApiException that carries the status
             // code, with the response body as both message suffix and payload. The body is used so
             // the caller sees the server's own error text.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarBaseLocalJucesp: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarBaseLocalJucesp: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarBaseLocalJucesp: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarBaseLocalJucesp: " + response.ErrorMessage, response.ErrorMessage);
     
             // Deserialize receives the target type and the response headers and returns object, so
             // the cast here must match the typeof argument. If the type is changed in only one of
@@ -109,10 +109,10 @@ namespace DorvoRio.Api
                 Method.Post, queryParams, ApiClient.Serialize(cipRequest), null,
                 null, null, null);
     
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarCip: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarCip: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarCip: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarCip: " + response.ErrorMessage, response.ErrorMessage);
     
             // The response is deserialized as plain object, so callers receive an untyped value
             // and must inspect it themselves.
@@ -142,10 +142,10 @@ namespace DorvoRio.Api
                 Method.Post, queryParams, ApiClient.Serialize(numeroProposta), null,
                 null, null, null);
     
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarCip1: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarCip1: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarCip1: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarCip1: " + response.ErrorMessage, response.ErrorMessage);
     
             return (object) ApiClient.Deserialize(response.Content, typeof(object), response.Headers);
             
@@ -177,10 +177,10 @@ namespace DorvoRio.Api
                 Method.Get, queryParams, null, null,
                 null, null, null);
     
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarDevedorSerpro: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarDevedorSerpro: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarDevedorSerpro: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarDevedorSerpro: " + response.ErrorMessage, response.ErrorMessage);
     
             // A list is expected, so the response may contain several entries for one debtor.
             return (List<SerproDividaAtivaDevedorResponse>) ApiClient.Deserialize(response.Content, typeof(List<SerproDividaAtivaDevedorResponse>), response.Headers);
@@ -213,10 +213,10 @@ namespace DorvoRio.Api
                 Method.Get, queryParams, null, null,
                 null, null, null);
     
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarInscricaoSerpro: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarInscricaoSerpro: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarInscricaoSerpro: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarInscricaoSerpro: " + response.ErrorMessage, response.ErrorMessage);
     
             // A list is returned even when the lookup is for a single inscription number.
             return (List<SerproDividaAtivaInscricaoResponse>) ApiClient.Deserialize(response.Content, typeof(List<SerproDividaAtivaInscricaoResponse>), response.Headers);
@@ -272,10 +272,10 @@ namespace DorvoRio.Api
     
             // Required arguments are checked before any request is made. A null among them raises
             // ApiException(400) locally, without a network call.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarMargem: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarMargem: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarMargem: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarMargem: " + response.ErrorMessage, response.ErrorMessage);
     
             // Margin data is returned untyped as object.
             return (object) ApiClient.Deserialize(response.Content, typeof(object), response.Headers);
@@ -325,10 +325,10 @@ namespace DorvoRio.Api
                 Method.Get, queryParams, null, null,
                 null, null, null);
     
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarMargem1: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarMargem1: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarMargem1: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarMargem1: " + response.ErrorMessage, response.ErrorMessage);
     
             return (object) ApiClient.Deserialize(response.Content, typeof(object), response.Headers);
             
@@ -377,10 +377,10 @@ namespace DorvoRio.Api
                 Method.Get, queryParams, null, null,
                 null, null, null);
     
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarMargem2: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarMargem2: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarMargem2: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarMargem2: " + response.ErrorMessage, response.ErrorMessage);
     
             return (object) ApiClient.Deserialize(response.Content, typeof(object), response.Headers);
             
@@ -421,10 +421,10 @@ namespace DorvoRio.Api
                 Method.Get, queryParams, null, null,
                 null, null, null);
     
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarSefaz: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarSefaz: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarSefaz: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarSefaz: " + response.ErrorMessage, response.ErrorMessage);
     
             return (object) ApiClient.Deserialize(response.Content, typeof(object), response.Headers);
             
@@ -468,10 +468,10 @@ namespace DorvoRio.Api
                 Method.Get, queryParams, null, null,
                 null, null, null);
     
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarSefaz1: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarSefaz1: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarSefaz1: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarSefaz1: " + response.ErrorMessage, response.ErrorMessage);
     
             return (object) ApiClient.Deserialize(response.Content, typeof(object), response.Headers);
             
@@ -514,10 +514,10 @@ namespace DorvoRio.Api
                 Method.Get, queryParams, null, null,
                 null, null, null);
     
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarSerasaCreditBureauRelato: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarSerasaCreditBureauRelato: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarSerasaCreditBureauRelato: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarSerasaCreditBureauRelato: " + response.ErrorMessage, response.ErrorMessage);
     
             // The response is read into the ConsultarJucespResponse model, the same type used by
             // the Jucesp lookups.
@@ -552,10 +552,10 @@ namespace DorvoRio.Api
                 Method.Post, queryParams, null, null,
                 null, null, null);
     
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarWebServiceJucesp: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarWebServiceJucesp: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarWebServiceJucesp: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarWebServiceJucesp: " + response.ErrorMessage, response.ErrorMessage);
     
             return (ConsultarJucespResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarJucespResponse), response.Headers);
             
@@ -593,10 +593,10 @@ namespace DorvoRio.Api
                 Method.Post, queryParams, null, null,
                 null, null, null);
     
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ExecutarSefaz: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ExecutarSefaz: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ExecutarSefaz: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ExecutarSefaz: " + response.ErrorMessage, response.ErrorMessage);
     
             // The execution result is returned untyped as object.
             return (object) ApiClient.Deserialize(response.Content, typeof(object), response.Headers);
@@ -633,10 +633,10 @@ namespace DorvoRio.Api
                 Method.Put, queryParams, ApiClient.Serialize(validaSefazRequest), null,
                 null, null, null);
     
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ValidarSefaz: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ValidarSefaz: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ValidarSefaz: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ValidarSefaz: " + response.ErrorMessage, response.ErrorMessage);
     
             // The validation result is returned untyped as object. Callers must interpret it
             // themselves.

@@ -78,10 +78,10 @@ namespace DorvoRio.Api
             // Any status of 400 or above throws with the response body as the message; status 0
             // means no HTTP response came back, so ErrorMessage is used because there is no
             // content.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarSefaz: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarSefaz: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarSefaz: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarSefaz: " + response.ErrorMessage, response.ErrorMessage);
 
             // The target type is object, so callers get whatever shape Deserialize builds for
             // typeof(object) rather than a typed model.
@@ -126,10 +126,10 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
             // A status of 0 is checked after the 400+ test because it marks a transport failure,
             // not a server reply.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarSefaz1: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarSefaz1: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarSefaz1: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarSefaz1: " + response.ErrorMessage, response.ErrorMessage);
 
             return (object) ApiClient.Deserialize(response.Content, typeof(object), response.Headers);
         }
@@ -166,10 +166,10 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Post, queryParams, postBody, null, null, null, null);
             // The method name is used as the error prefix so a caught ApiException shows which
             // call failed.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ExecutarSefaz: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ExecutarSefaz: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ExecutarSefaz: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ExecutarSefaz: " + response.ErrorMessage, response.ErrorMessage);
 
             return (object) ApiClient.Deserialize(response.Content, typeof(object), response.Headers);
         }
@@ -207,10 +207,10 @@ namespace DorvoRio.Api
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Put, queryParams, postBody, null, null, null, null);
             // Non-error statuses below 400, including 3xx, fall through to deserialization.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ValidarSefaz: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ValidarSefaz: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ValidarSefaz: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ValidarSefaz: " + response.ErrorMessage, response.ErrorMessage);
 
             return (object) ApiClient.Deserialize(response.Content, typeof(object), response.Headers);
         }

@@ -71,10 +71,10 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
             // A status of 0 means the request never got an HTTP reply, so ErrorMessage stands in
             // for the body.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarSerasaCreditBureauRelato: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarSerasaCreditBureauRelato: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarSerasaCreditBureauRelato: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarSerasaCreditBureauRelato: " + response.ErrorMessage, response.ErrorMessage);
 
             // The report is read into the ConsultarJucespResponse model, and a mismatch between
             // the JSON and that model shows up at this step, not during the request.

@@ -61,10 +61,10 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
             // Errors of 400 and above carry the response body, and status 0 carries the transport
             // error message.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarDevedorSerpro: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarDevedorSerpro: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarDevedorSerpro: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarDevedorSerpro: " + response.ErrorMessage, response.ErrorMessage);
 
             // The result is a list because one debtor can have several active-debt records; an
             // empty JSON array gives an empty list.
@@ -96,10 +96,10 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
             // This uses the same error mapping as the debtor call: 400 and above uses Content, and
             // 0 uses ErrorMessage.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarInscricaoSerpro: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarInscricaoSerpro: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarInscricaoSerpro: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarInscricaoSerpro: " + response.ErrorMessage, response.ErrorMessage);
 
             // The response is deserialized as a list even for a single registration number, so
             // callers should expect zero or more entries.

@@ -77,10 +77,10 @@ namespace DorvoRio.Api
             // status 0 branch below covers calls where no HTTP status came back, so ErrorMessage
             // is used instead of Content. A status from 1 to 399, including redirects, is not
             // raised and goes on to deserialization.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling BuscarCliente: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling BuscarCliente: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling BuscarCliente: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling BuscarCliente: " + response.ErrorMessage, response.ErrorMessage);
 
             // The body is deserialized only after both error checks pass. The response headers are
             // passed along with it.
@@ -125,10 +125,10 @@ namespace DorvoRio.Api
 
             // The same rule applies as in every call: 400 or above raises with Content, and 0
             // raises with ErrorMessage.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling CalcularDespesas: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling CalcularDespesas: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling CalcularDespesas: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling CalcularDespesas: " + response.ErrorMessage, response.ErrorMessage);
 
             // The result is deserialized as Object, so callers get an untyped value and must
             // inspect it themselves.
@@ -172,10 +172,10 @@ namespace DorvoRio.Api
                 null);
 
             // A non-success status raises before any attempt to read the calculation result.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling Calcular: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling Calcular: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling Calcular: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling Calcular: " + response.ErrorMessage, response.ErrorMessage);
 
             // The calculation result comes back untyped as Object.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
@@ -209,10 +209,10 @@ namespace DorvoRio.Api
                 null);
 
             // A failed lookup raises ApiException carrying the server status and body.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultaTpDebito: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultaTpDebito: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultaTpDebito: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultaTpDebito: " + response.ErrorMessage, response.ErrorMessage);
 
             // The debit types come back as Object, not as a typed model.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
@@ -249,10 +249,10 @@ namespace DorvoRio.Api
                 null);
 
             // Errors here carry the server's body in the exception, the same as the GET lookups.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultaTpPgto: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultaTpPgto: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultaTpPgto: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultaTpPgto: " + response.ErrorMessage, response.ErrorMessage);
 
             // The result is untyped, so the response shape is left to the caller.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
@@ -288,10 +288,10 @@ namespace DorvoRio.Api
 
             // A status of 400 or more, or 0 when no status came back, raises before
             // deserialization.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarAgenciasPorBanco: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarAgenciasPorBanco: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarAgenciasPorBanco: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarAgenciasPorBanco: " + response.ErrorMessage, response.ErrorMessage);
 
             // The body is expected to be a JSON array of TG15Entity items.
             return (List<TG15Entity>) ApiClient.Deserialize(response.Content, typeof(List<TG15Entity>), response.Headers);
@@ -321,10 +321,10 @@ namespace DorvoRio.Api
 
             // The standard failure handling applies: 400 or above uses Content, and 0 uses
             // ErrorMessage.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarBanco: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarBanco: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarBanco: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarBanco: " + response.ErrorMessage, response.ErrorMessage);
 
             // The result is deserialized as a list of TG14Entity.
             return (List<TG14Entity>) ApiClient.Deserialize(response.Content, typeof(List<TG14Entity>), response.Headers);
@@ -364,10 +364,10 @@ namespace DorvoRio.Api
                 null);
 
             // A non-success status raises. The Accept header sent does not change this check.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarCliente: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarCliente: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarCliente: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarCliente: " + response.ErrorMessage, response.ErrorMessage);
 
             // The result is untyped Object, whatever Accept value was requested.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
@@ -395,10 +395,10 @@ namespace DorvoRio.Api
                 null);
 
             // The shared error rule applies to this call as well.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarComplementoEstadoCivil: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarComplementoEstadoCivil: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarComplementoEstadoCivil: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarComplementoEstadoCivil: " + response.ErrorMessage, response.ErrorMessage);
 
             // The body is mapped to ConsultarComplementoEstadoCivilResponse.
             return (ConsultarComplementoEstadoCivilResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarComplementoEstadoCivilResponse), response.Headers);
@@ -441,10 +441,10 @@ namespace DorvoRio.Api
                 null);
 
             // A failure raises with the server status and body.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarConjuge: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarConjuge: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarConjuge: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarConjuge: " + response.ErrorMessage, response.ErrorMessage);
 
             // The result reuses ParametrosCreditoRapidoResponse, the same type
             // ConsultarTermoAutorizacao returns.
@@ -473,10 +473,10 @@ namespace DorvoRio.Api
                 null);
 
             // The standard failure handling applies.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarControleAcionario: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarControleAcionario: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarControleAcionario: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarControleAcionario: " + response.ErrorMessage, response.ErrorMessage);
 
             // The body is mapped to ConsultarControleAcionarioResponse.
             return (ConsultarControleAcionarioResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarControleAcionarioResponse), response.Headers);
@@ -529,10 +529,10 @@ namespace DorvoRio.Api
                 null);
 
             // A bad page or sort value would surface here as a server status of 400 or more.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarEntidadeEmpresarial: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarEntidadeEmpresarial: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarEntidadeEmpresarial: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarEntidadeEmpresarial: " + response.ErrorMessage, response.ErrorMessage);
 
             // The paged result is mapped to ConsultarEntidadeEmpresarialResponse.
             return (ConsultarEntidadeEmpresarialResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarEntidadeEmpresarialResponse), response.Headers);
@@ -573,10 +573,10 @@ namespace DorvoRio.Api
 
             // The error message names ConsultarEntidadeEmpresarial1, which tells it apart from the
             // paged variant.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarEntidadeEmpresarial1: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarEntidadeEmpresarial1: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarEntidadeEmpresarial1: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarEntidadeEmpresarial1: " + response.ErrorMessage, response.ErrorMessage);
 
             // This returns the same response type as the paged variant.
             return (ConsultarEntidadeEmpresarialResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarEntidadeEmpresarialResponse), response.Headers);
@@ -612,10 +612,10 @@ namespace DorvoRio.Api
                 null);
 
             // The shared failure rule applies.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarEscritorios: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarEscritorios: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarEscritorios: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarEscritorios: " + response.ErrorMessage, response.ErrorMessage);
 
             // The offices come back as untyped Object.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
@@ -643,10 +643,10 @@ namespace DorvoRio.Api
                 null);
 
             // The standard failure handling applies.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarEstadoCivil: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarEstadoCivil: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarEstadoCivil: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarEstadoCivil: " + response.ErrorMessage, response.ErrorMessage);
 
             // The body is mapped to ConsultarEstadoCivilResponse.
             return (ConsultarEstadoCivilResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarEstadoCivilResponse), response.Headers);
@@ -674,10 +674,10 @@ namespace DorvoRio.Api
                 null);
 
             // The shared failure rule applies.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarEstruturaComercial: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarEstruturaComercial: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarEstruturaComercial: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarEstruturaComercial: " + response.ErrorMessage, response.ErrorMessage);
 
             // The commercial structure comes back as untyped Object.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
@@ -705,10 +705,10 @@ namespace DorvoRio.Api
                 null);
 
             // The standard failure handling applies.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarFiltrosProdutos: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarFiltrosProdutos: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarFiltrosProdutos: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarFiltrosProdutos: " + response.ErrorMessage, response.ErrorMessage);
 
             // The result is untyped Object.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
@@ -736,10 +736,10 @@ namespace DorvoRio.Api
                 null);
 
             // The shared failure rule applies.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarFormaConstituicao: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarFormaConstituicao: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarFormaConstituicao: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarFormaConstituicao: " + response.ErrorMessage, response.ErrorMessage);
 
             // The body is mapped to ConsultarFormaConstituicaoResponse.
             return (ConsultarFormaConstituicaoResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarFormaConstituicaoResponse), response.Headers);
@@ -767,10 +767,10 @@ namespace DorvoRio.Api
                 null);
 
             // The standard failure handling applies.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarGrauInstrucao: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarGrauInstrucao: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarGrauInstrucao: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarGrauInstrucao: " + response.ErrorMessage, response.ErrorMessage);
 
             // The body is mapped to ConsultarGrauInstrucaoResponse.
             return (ConsultarGrauInstrucaoResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarGrauInstrucaoResponse), response.Headers);
@@ -798,10 +798,10 @@ namespace DorvoRio.Api
                 null);
 
             // The shared failure rule applies.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarOrigemContato: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarOrigemContato: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarOrigemContato: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarOrigemContato: " + response.ErrorMessage, response.ErrorMessage);
 
             // The body is mapped to ConsultarOrigemContatoResponse.
             return (ConsultarOrigemContatoResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarOrigemContatoResponse), response.Headers);
@@ -837,10 +837,10 @@ namespace DorvoRio.Api
                 null);
 
             // The standard failure handling applies.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarPerfis: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarPerfis: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarPerfis: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarPerfis: " + response.ErrorMessage, response.ErrorMessage);
 
             // The profiles come back as untyped Object.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
@@ -868,10 +868,10 @@ namespace DorvoRio.Api
                 null);
 
             // The shared failure rule applies.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarProcedenciaCapital: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarProcedenciaCapital: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarProcedenciaCapital: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarProcedenciaCapital: " + response.ErrorMessage, response.ErrorMessage);
 
             // The body is mapped to ConsultarProcedenciaCapitalResponse.
             return (ConsultarProcedenciaCapitalResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarProcedenciaCapitalResponse), response.Headers);
@@ -927,10 +927,10 @@ namespace DorvoRio.Api
                 null);
 
             // The standard failure handling applies.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarProdutosGeral: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarProdutosGeral: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarProdutosGeral: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarProdutosGeral: " + response.ErrorMessage, response.ErrorMessage);
 
             // The body is mapped to ConsultarProdutosGeralResponse.
             return (ConsultarProdutosGeralResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarProdutosGeralResponse), response.Headers);
@@ -973,10 +973,10 @@ namespace DorvoRio.Api
                 null);
 
             // The shared failure rule applies.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarProdutos: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarProdutos: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarProdutos: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarProdutos: " + response.ErrorMessage, response.ErrorMessage);
 
             // The result is untyped Object.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
@@ -1005,10 +1005,10 @@ namespace DorvoRio.Api
                 null);
 
             // The standard failure handling applies.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarRelacionamentoEmpresarial: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarRelacionamentoEmpresarial: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarRelacionamentoEmpresarial: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarRelacionamentoEmpresarial: " + response.ErrorMessage, response.ErrorMessage);
 
             // The body is mapped to ConsultarGrauRelacionamentoResponse.
             return (ConsultarGrauRelacionamentoResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarGrauRelacionamentoResponse), response.Headers);
@@ -1044,10 +1044,10 @@ namespace DorvoRio.Api
                 null);
 
             // The shared failure rule applies.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarSeguradoras: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarSeguradoras: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarSeguradoras: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarSeguradoras: " + response.ErrorMessage, response.ErrorMessage);
 
             // The insurers come back as untyped Object.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
@@ -1075,10 +1075,10 @@ namespace DorvoRio.Api
                 null);
 
             // The standard failure handling applies.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarSetorAtividade: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarSetorAtividade: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarSetorAtividade: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarSetorAtividade: " + response.ErrorMessage, response.ErrorMessage);
 
             // The body is mapped to ConsultarSetorAtividadeResponse.
             return (ConsultarSetorAtividadeResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarSetorAtividadeResponse), response.Headers);
@@ -1116,10 +1116,10 @@ namespace DorvoRio.Api
 
             // Missing parameters that the server needs would surface here as a status of 400 or
             // more.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarTermoAutorizacao: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarTermoAutorizacao: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarTermoAutorizacao: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarTermoAutorizacao: " + response.ErrorMessage, response.ErrorMessage);
 
             // This returns the same type as ConsultarConjuge.
             return (ParametrosCreditoRapidoResponse) ApiClient.Deserialize(response.Content, typeof(ParametrosCreditoRapidoResponse), response.Headers);
@@ -1157,10 +1157,10 @@ namespace DorvoRio.Api
                 null);
 
             // An unknown code would surface here as a server status of 400 or more.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarTipoAliquotaIof: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarTipoAliquotaIof: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarTipoAliquotaIof: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarTipoAliquotaIof: " + response.ErrorMessage, response.ErrorMessage);
 
             // A single TipoAliquotaIofEntity is returned.
             return (TipoAliquotaIofEntity) ApiClient.Deserialize(response.Content, typeof(TipoAliquotaIofEntity), response.Headers);
@@ -1204,10 +1204,10 @@ namespace DorvoRio.Api
 
             // The error message names ConsultarTipoAliquotaIof1, which tells it apart from the
             // single lookup.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarTipoAliquotaIof1: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarTipoAliquotaIof1: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarTipoAliquotaIof1: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarTipoAliquotaIof1: " + response.ErrorMessage, response.ErrorMessage);
 
             // The body is expected to be a JSON array of TipoAliquotaIofEntity items.
             return (List<TipoAliquotaIofEntity>) ApiClient.Deserialize(response.Content, typeof(List<TipoAliquotaIofEntity>), response.Headers);
@@ -1235,10 +1235,10 @@ namespace DorvoRio.Api
                 null);
 
             // The shared failure rule applies.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarTipoMoradia: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarTipoMoradia: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarTipoMoradia: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarTipoMoradia: " + response.ErrorMessage, response.ErrorMessage);
 
             // The body is mapped to ConsultarTipoMoradiaResponse.
             return (ConsultarTipoMoradiaResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarTipoMoradiaResponse), response.Headers);
@@ -1266,10 +1266,10 @@ namespace DorvoRio.Api
                 null);
 
             // The standard failure handling applies.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarTipoSocio: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarTipoSocio: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarTipoSocio: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarTipoSocio: " + response.ErrorMessage, response.ErrorMessage);
 
             // The body is mapped to ConsultarTipoSocioResponse.
             return (ConsultarTipoSocioResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarTipoSocioResponse), response.Headers);
@@ -1303,10 +1303,10 @@ namespace DorvoRio.Api
                 null);
 
             // The shared failure rule applies.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ObterClientePorGrupo: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ObterClientePorGrupo: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ObterClientePorGrupo: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ObterClientePorGrupo: " + response.ErrorMessage, response.ErrorMessage);
 
             // The customers come back as untyped Object.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
@@ -1335,10 +1335,10 @@ namespace DorvoRio.Api
                 null);
 
             // The standard failure handling applies.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ObterTiposOrigem: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ObterTiposOrigem: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ObterTiposOrigem: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ObterTiposOrigem: " + response.ErrorMessage, response.ErrorMessage);
 
             // The result is untyped Object.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
@@ -1373,10 +1373,10 @@ namespace DorvoRio.Api
                 null);
 
             // The shared failure rule applies.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ObterTiposSubOrigem: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ObterTiposSubOrigem: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ObterTiposSubOrigem: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ObterTiposSubOrigem: " + response.ErrorMessage, response.ErrorMessage);
 
             // The sub-origins come back as untyped Object.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);

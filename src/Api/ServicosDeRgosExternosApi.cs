@@ -74,9 +74,9 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            // The enum is cast to its numeric code so that ranges can be compared. An unset status
+            // The status is the numeric HTTP code, so ranges can be compared. An unset status
             // reads as 0.
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             // Statuses of 400 and above are checked first, so their body goes into the exception.
             // A status of 0 means no HTTP response arrived, so only the transport's ErrorMessage
@@ -117,7 +117,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Post, queryParams, postBody, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
                 throw new ApiException (statusCode, "Error calling ConsultarCip: " + response.Content, response.Content);
@@ -155,7 +155,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Post, queryParams, postBody, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
                 throw new ApiException (statusCode, "Error calling ConsultarCip1: " + response.Content, response.Content);
@@ -195,7 +195,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
                 throw new ApiException (statusCode, "Error calling ConsultarDevedorSerpro: " + response.Content, response.Content);
@@ -236,7 +236,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
                 throw new ApiException (statusCode, "Error calling ConsultarInscricaoSerpro: " + response.Content, response.Content);
@@ -298,7 +298,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
                 throw new ApiException (statusCode, "Error calling ConsultarMargem: " + response.Content, response.Content);
@@ -357,7 +357,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
                 throw new ApiException (statusCode, "Error calling ConsultarMargem1: " + response.Content, response.Content);
@@ -415,7 +415,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
                 throw new ApiException (statusCode, "Error calling ConsultarMargem2: " + response.Content, response.Content);
@@ -468,7 +468,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
                 throw new ApiException (statusCode, "Error calling ConsultarSefaz: " + response.Content, response.Content);
@@ -520,7 +520,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
                 throw new ApiException (statusCode, "Error calling ConsultarSefaz1: " + response.Content, response.Content);
@@ -571,7 +571,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
                 throw new ApiException (statusCode, "Error calling ConsultarSerasaCreditBureauRelato: " + response.Content, response.Content);
@@ -610,7 +610,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Post, queryParams, postBody, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
                 throw new ApiException (statusCode, "Error calling ConsultarWebServiceJucesp: " + response.Content, response.Content);
@@ -656,7 +656,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Post, queryParams, postBody, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
                 throw new ApiException (statusCode, "Error calling ExecutarSefaz: " + response.Content, response.Content);
@@ -705,7 +705,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Put, queryParams, postBody, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
 
             if (statusCode >= 400)
                 throw new ApiException (statusCode, "Error calling ValidarSefaz: " + response.Content, response.Content);

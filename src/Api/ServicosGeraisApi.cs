@@ -64,10 +64,10 @@ namespace DorvoRio.Api
             // Any status of 400 or above throws with the response body as the message. A status of
             // 0 means no HTTP response arrived, so the transport's ErrorMessage is used instead.
             // Statuses from 1 to 399 all go on to deserialization.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarCategoriaTiposLiquidacao: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarCategoriaTiposLiquidacao: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarCategoriaTiposLiquidacao: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarCategoriaTiposLiquidacao: " + response.ErrorMessage, response.ErrorMessage);
             
             // The body is deserialized into the declared return type. An empty or mismatched body
             // yields whatever ApiClient.Deserialize produces for that type.
@@ -102,10 +102,10 @@ if (sort != null) queryParams.Add("sort", ApiClient.ParameterToString(sort)); //
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarCentrosResponsabilidade: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarCentrosResponsabilidade: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarCentrosResponsabilidade: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarCentrosResponsabilidade: " + response.ErrorMessage, response.ErrorMessage);
             
             // The response is expected to be a JSON array, which is deserialized into a List of
             // entities.
@@ -139,10 +139,10 @@ if (sort != null) queryParams.Add("sort", ApiClient.ParameterToString(sort)); //
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarCondicoesOperacionais: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarCondicoesOperacionais: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarCondicoesOperacionais: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarCondicoesOperacionais: " + response.ErrorMessage, response.ErrorMessage);
             
             return (CondicaoOperacionalEntity) ApiClient.Deserialize(response.Content, typeof(CondicaoOperacionalEntity), response.Headers);
         }
@@ -174,10 +174,10 @@ if (sort != null) queryParams.Add("sort", ApiClient.ParameterToString(sort)); //
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarCondicoesOperacionais1: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarCondicoesOperacionais1: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarCondicoesOperacionais1: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarCondicoesOperacionais1: " + response.ErrorMessage, response.ErrorMessage);
             
             // The response is read as a JSON array of operating-condition entities.
             return (List<CondicaoOperacionalEntity>) ApiClient.Deserialize(response.Content, typeof(List<CondicaoOperacionalEntity>), response.Headers);
@@ -210,10 +210,10 @@ if (sort != null) queryParams.Add("sort", ApiClient.ParameterToString(sort)); //
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarProgramasFiname: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarProgramasFiname: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarProgramasFiname: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarProgramasFiname: " + response.ErrorMessage, response.ErrorMessage);
             
             return (ProgramaFinameEntity) ApiClient.Deserialize(response.Content, typeof(ProgramaFinameEntity), response.Headers);
         }
@@ -244,10 +244,10 @@ if (sort != null) queryParams.Add("sort", ApiClient.ParameterToString(sort)); //
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarProgramasFiname1: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarProgramasFiname1: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarProgramasFiname1: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarProgramasFiname1: " + response.ErrorMessage, response.ErrorMessage);
             
             // The response is read as a JSON array of programme entities.
             return (List<ProgramaFinameEntity>) ApiClient.Deserialize(response.Content, typeof(List<ProgramaFinameEntity>), response.Headers);
@@ -286,10 +286,10 @@ path = path.Replace("{" + "codigoSubprogramaFiname" + "}", ApiClient.ParameterTo
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarSubprogramasFiname: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarSubprogramasFiname: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarSubprogramasFiname: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarSubprogramasFiname: " + response.ErrorMessage, response.ErrorMessage);
             
             // A single subprogramme entity is returned for the given programme and subprogramme
             // pair.
@@ -329,10 +329,10 @@ if (sort != null) queryParams.Add("sort", ApiClient.ParameterToString(sort)); //
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarSubprogramasFiname1: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarSubprogramasFiname1: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarSubprogramasFiname1: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarSubprogramasFiname1: " + response.ErrorMessage, response.ErrorMessage);
             
             // The response is read as a JSON array of subprogramme entities.
             return (List<SubprogramaFinameEntity>) ApiClient.Deserialize(response.Content, typeof(List<SubprogramaFinameEntity>), response.Headers);
@@ -363,10 +363,10 @@ if (sort != null) queryParams.Add("sort", ApiClient.ParameterToString(sort)); //
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarTipoAliquotaIof2: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarTipoAliquotaIof2: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarTipoAliquotaIof2: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarTipoAliquotaIof2: " + response.ErrorMessage, response.ErrorMessage);
             
             // A single rate-type entity is returned.
             return (TipoAliquotaIofEntity) ApiClient.Deserialize(response.Content, typeof(TipoAliquotaIofEntity), response.Headers);
@@ -398,10 +398,10 @@ if (sort != null) queryParams.Add("sort", ApiClient.ParameterToString(sort)); //
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarTipoAliquotaIof3: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarTipoAliquotaIof3: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarTipoAliquotaIof3: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarTipoAliquotaIof3: " + response.ErrorMessage, response.ErrorMessage);
             
             // The response is read as a JSON array of rate-type entities.
             return (List<TipoAliquotaIofEntity>) ApiClient.Deserialize(response.Content, typeof(List<TipoAliquotaIofEntity>), response.Headers);
@@ -432,10 +432,10 @@ if (sort != null) queryParams.Add("sort", ApiClient.ParameterToString(sort)); //
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarTiposLiquidacao: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarTiposLiquidacao: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarTiposLiquidacao: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarTiposLiquidacao: " + response.ErrorMessage, response.ErrorMessage);
             
             // The same response type as ConsultarTiposLiquidacao1 is used here.
             return (ConsultarTiposLiquidacaoResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarTiposLiquidacaoResponse), response.Headers);
@@ -467,10 +467,10 @@ if (sort != null) queryParams.Add("sort", ApiClient.ParameterToString(sort)); //
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarTiposLiquidacao1: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarTiposLiquidacao1: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarTiposLiquidacao1: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarTiposLiquidacao1: " + response.ErrorMessage, response.ErrorMessage);
             
             // The response is deserialized into the same type as ConsultarTiposLiquidacao.
             return (ConsultarTiposLiquidacaoResponse) ApiClient.Deserialize(response.Content, typeof(ConsultarTiposLiquidacaoResponse), response.Headers);
@@ -504,10 +504,10 @@ if (sort != null) queryParams.Add("sort", ApiClient.ParameterToString(sort)); //
 
             // Completing without an exception only means the status was between 1 and 399; the
             // response body is not read.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling SalvarLogs: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling SalvarLogs: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling SalvarLogs: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling SalvarLogs: " + response.ErrorMessage, response.ErrorMessage);
             
             // The method returns nothing, so callers get no confirmation data back from the
             // server.

@@ -67,10 +67,10 @@ namespace DorvoRio.Api
 
             // A status of 400 or above throws with the body; a status of 0 means no HTTP response
             // arrived and throws with the transport error.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarConglomeradoEconomico: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarConglomeradoEconomico: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarConglomeradoEconomico: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarConglomeradoEconomico: " + response.ErrorMessage, response.ErrorMessage);
 
             // The result is deserialized as an untyped Object, so callers must inspect its shape
             // themselves.
@@ -96,10 +96,10 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarConglomeradoEconomico1: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ConsultarConglomeradoEconomico1: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarConglomeradoEconomico1: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ConsultarConglomeradoEconomico1: " + response.ErrorMessage, response.ErrorMessage);
 
             // The result is untyped, as in the numbered variant.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
@@ -131,10 +131,10 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
                 Method.Get, queryParams, postBody, null, null, null, null);
 
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ObterCodigoConglomeradoEconomico: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ObterCodigoConglomeradoEconomico: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ObterCodigoConglomeradoEconomico: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ObterCodigoConglomeradoEconomico: " + response.ErrorMessage, response.ErrorMessage);
 
             // The identifier comes back as an untyped Object, not as a numeric type.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);
@@ -174,10 +174,10 @@ namespace DorvoRio.Api
 
             // Errors are handled the same way as the other calls: the body is used for statuses of
             // 400 or above, and the transport message for status 0.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling SalvarConglomeradoEconomico: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling SalvarConglomeradoEconomico: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling SalvarConglomeradoEconomico: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling SalvarConglomeradoEconomico: " + response.ErrorMessage, response.ErrorMessage);
 
             // The save result is returned untyped, as the server sends it.
             return (Object) ApiClient.Deserialize(response.Content, typeof(Object), response.Headers);

@@ -66,10 +66,10 @@ namespace DorvoRio.Api
 
             // A status of 400 or above throws with the body. A status of 0 means no HTTP response
             // arrived, and the transport's ErrorMessage is used instead.
-            if (((int)response.StatusCode) >= 400)
-                throw new ApiException ((int)response.StatusCode, "Error calling ObterCodigoConcordanciaCliente: " + response.Content, response.Content);
-            else if (((int)response.StatusCode) == 0)
-                throw new ApiException ((int)response.StatusCode, "Error calling ObterCodigoConcordanciaCliente: " + response.ErrorMessage, response.ErrorMessage);
+            if (response.StatusCode >= 400)
+                throw new ApiException (response.StatusCode, "Error calling ObterCodigoConcordanciaCliente: " + response.Content, response.Content);
+            else if (response.StatusCode == 0)
+                throw new ApiException (response.StatusCode, "Error calling ObterCodigoConcordanciaCliente: " + response.ErrorMessage, response.ErrorMessage);
 
             // The consent code is returned as an untyped Object, so callers must convert it
             // themselves.

@@ -63,7 +63,7 @@ namespace DorvoRio.Api
 
             // A status of 0 means no HTTP response arrived, for example a connection failure,
             // rather than a server reply.
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
             
 
             // Server errors carry the response body in the exception; transport failures carry
@@ -100,7 +100,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(downloadPath,
                 Method.Get, queryParams, null, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
             
 
             // Same error mapping as DownloadArquivo: 400 and above report the body, 0 reports the

@@ -45,7 +45,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(downloadPath,
                 Method.Get, queryParams, null, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
             
 
             // Status 0 signals that no response came back; 400 and above signals a server-side

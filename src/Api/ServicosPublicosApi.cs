@@ -52,7 +52,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(downloadPath,
                 Method.Get, queryParams, null, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
             
 
             if (statusCode >= 400)
@@ -85,7 +85,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(downloadPath,
                 Method.Get, queryParams, null, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
             
 
             if (statusCode >= 400)
@@ -116,7 +116,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(downloadPath,
                 Method.Post, queryParams, ApiClient.Serialize(parametros), null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
             
 
             if (statusCode >= 400)
@@ -147,7 +147,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(downloadPath,
                 Method.Post, queryParams, ApiClient.Serialize(parametros), null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
             
 
             // Errors are reported with the body for status 400 and above, and with ErrorMessage

@@ -47,7 +47,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(downloadPath,
                 Method.Post, queryParams, ApiClient.Serialize(proposta), null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
             
 
             if (statusCode >= 400)
@@ -83,7 +83,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(downloadPath,
                 Method.Get, queryParams, null, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
             
 
             if (statusCode >= 400)
@@ -115,7 +115,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(downloadPath,
                 Method.Get, queryParams, null, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
             
 
             if (statusCode >= 400)
@@ -148,7 +148,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(downloadPath,
                 Method.Get, queryParams, null, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
             
 
             if (statusCode >= 400)
@@ -181,7 +181,7 @@ namespace DorvoRio.Api
             IRestResponse response = (IRestResponse) ApiClient.CallApi(downloadPath,
                 Method.Get, queryParams, null, null, null, null, null);
 
-            int statusCode = (int) response.StatusCode;
+            int statusCode = response.StatusCode;
             
 
             // Status 0 means no response; 400 and above carries the body.
