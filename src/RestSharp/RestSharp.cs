@@ -53,17 +53,16 @@ namespace DorvoRio.RestSharp {
             using HttpClient http = new HttpClient(handler);
 
             using var request = CreateRequest(restRequest);
-            using HttpResponseMessage r = await http.SendAsync(request);
+            using HttpResponseMessage response = await http.SendAsync(request);
 
-      // Only the first value of each response header is kept. For an enum, GetHashCode gives its
-      // underlying int, so NotFound becomes 404.
+      // Only the first value of each response header is kept.
       var restResponse = new RestResponse() {
-                Content = await r.Content.ReadAsStringAsync(),
-                Headers = r.Headers.Select(a => new Parameter() {
+                Content = await response.Content.ReadAsStringAsync(),
+                Headers = response.Headers.Select(a => new Parameter() {
           Name = a.Key,
           Value = a.Value.FirstOrDefault()
         }).ToList(),
-        StatusCode = r.StatusCode.GetHashCode()
+        StatusCode = (int)response.StatusCode
       };
 
       return restResponse;
