@@ -47,11 +47,9 @@ namespace DorvoRio.Client
             var request = new RestRequest(path, method);
 
             // The body goes first, because RestClient takes the first RequestBody parameter. Its
-            // Name is its media type: the caller's Content-Type header, else JSON.
-            String contentType = null;
-            headerParams?.Remove("Content-Type", out contentType);
+            // Name is its media type; RestClient puts a caller's Content-Type header in its place.
             if (postBody != null)
-                request.AddParameter(contentType ?? "application/json", postBody, ParameterType.RequestBody);
+                request.AddParameter("application/json", postBody, ParameterType.RequestBody);
 
             foreach (var param in queryParams ?? new Dictionary<String, String>())
                 request.AddParameter(param.Key, param.Value, ParameterType.UrlSegment);
