@@ -124,7 +124,7 @@ namespace DorvoRio.Api
             if (numeroProduto == null) throw new ApiException(400, "Missing required parameter 'numeroProduto' when calling ConsultarMargem1");
             
     
-            // The path holds only the CPF/CNPJ and product segments.
+            // The path holds the CPF/CNPJ and product segments; arquivoCip goes in the query string.
             var path_ = "/orgao-externo/consignet/margem/{numeroCpfCnpj}/{numeroProduto}";
             path_ = path_.Replace("{format}", "json");
             path_ = path_.Replace("{" + "arquivoCip" + "}", ApiClient.ParameterToString(arquivoCip));
@@ -133,6 +133,7 @@ namespace DorvoRio.Api
             
             var queryParams = new Dictionary<String, String>();
             String postBody = null;
+                            queryParams.Add("arquivoCip", ApiClient.ParameterToString(arquivoCip)); // query parameter
                             // The contract, agreement and branch numbers are optional. Each is
                             // added to the query only when it has a value.
                             if (numeroContrato != null) queryParams.Add("numeroContrato", ApiClient.ParameterToString(numeroContrato)); // query parameter
@@ -181,8 +182,8 @@ namespace DorvoRio.Api
             if (numeroProduto == null) throw new ApiException(400, "Missing required parameter 'numeroProduto' when calling ConsultarMargem2");
             
     
-            // The path holds only the CPF/CNPJ and file-name segments, although numeroProduto is
-            // still required by the checks above.
+            // The path holds the CPF/CNPJ and file-name segments; numeroProduto goes in the query
+            // string.
             var path_ = "/orgao-externo/margem/{numeroCpfCnpj}/{nomeArquivoCip}";
             path_ = path_.Replace("{format}", "json");
             // The CIP file name fills the "nomeArquivoCip" segment. The CPF/CNPJ fills its segment
@@ -193,6 +194,7 @@ namespace DorvoRio.Api
             
             var queryParams = new Dictionary<String, String>();
             String postBody = null;
+                            queryParams.Add("numeroProduto", ApiClient.ParameterToString(numeroProduto)); // query parameter
                             // Optional filters are appended only when non-null, and the dictionary
                             // receives each key at most once.
                             if (numeroContrato != null) queryParams.Add("numeroContrato", ApiClient.ParameterToString(numeroContrato)); // query parameter

@@ -314,6 +314,7 @@ namespace DorvoRio.Api
     
             var queryParams = new Dictionary<String, String>();
             
+            queryParams.Add("arquivoCip", ApiClient.ParameterToString(arquivoCip)); // query parameter
             // The optional contract, agreement and branch filters are sent only when they are
             // non-null, just as in ConsultarMargem.
             if (numeroContrato != null) queryParams.Add("numeroContrato", ApiClient.ParameterToString(numeroContrato)); // query parameter
@@ -366,8 +367,8 @@ namespace DorvoRio.Api
     
             var queryParams = new Dictionary<String, String>();
             
-            // Each optional filter is added only if set. For example, numeroConvenio=5 alone
-            // yields "?numeroConvenio=5".
+            queryParams.Add("numeroProduto", ApiClient.ParameterToString(numeroProduto)); // query parameter
+            // Each optional filter is added only if set.
             if (numeroContrato != null) queryParams.Add("numeroContrato", ApiClient.ParameterToString(numeroContrato)); // query parameter
             if (numeroConvenio != null) queryParams.Add("numeroConvenio", ApiClient.ParameterToString(numeroConvenio)); // query parameter
             if (numeroFilial != null) queryParams.Add("numeroFilial", ApiClient.ParameterToString(numeroFilial)); // query parameter
@@ -415,6 +416,7 @@ namespace DorvoRio.Api
             
             // opcaoConsulta was already rejected when null, so this check always adds it here.
             if (opcaoConsulta != null) queryParams.Add("opcaoConsulta", ApiClient.ParameterToString(opcaoConsulta)); // query parameter
+            queryParams.Add("numeroProposta", ApiClient.ParameterToString(numeroProposta)); // query parameter
     
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path_, 

@@ -58,8 +58,6 @@ namespace DorvoRio.Api
             if (!opcaoConsulta.HasValue)
                 throw new ApiException(400, "Missing required parameter 'opcaoConsulta' when calling ConsultarSefaz");
 
-            // This template has no {numeroProposta} placeholder, so the Replace for it changes
-            // nothing and numeroProposta is checked for null but never sent.
             var path = "/orgao-externo/sefaz/{numeroCnpj}";
             // No template here contains {format}, so this Replace leaves the path as it is.
             path = path.Replace("{format}", "json");
@@ -70,8 +68,9 @@ namespace DorvoRio.Api
             String postBody = null;
 
              // opcaoConsulta was already checked for a value above, so this condition always holds
-             // and the query string always carries it, e.g. "?opcaoConsulta=3".
+             // and the query string always carries it.
              if (opcaoConsulta != null) queryParams.Add("opcaoConsulta", ApiClient.ParameterToString(opcaoConsulta)); // query parameter
+             queryParams.Add("numeroProposta", ApiClient.ParameterToString(numeroProposta)); // query parameter
 
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);

@@ -335,8 +335,7 @@ namespace DorvoRio.Api
             if (numeroProduto == null)
                 throw new ApiException(400, "Missing required parameter 'numeroProduto' when calling ConsultarMargem1");
 
-            // This path holds only the CPF/CNPJ and the product. For example, "123" and 5 give
-            // "/orgao-externo/consignet/margem/123/5".
+            // The path holds the CPF/CNPJ and the product; arquivoCip goes in the query string.
             var path = "/orgao-externo/consignet/margem/{numeroCpfCnpj}/{numeroProduto}";
             path = path.Replace("{format}", "json");
             path = path.Replace("{" + "arquivoCip" + "}", ApiClient.ParameterToString(arquivoCip));
@@ -347,6 +346,7 @@ namespace DorvoRio.Api
             var queryParams = new Dictionary<String, String>();
             String postBody = null;
 
+             queryParams.Add("arquivoCip", ApiClient.ParameterToString(arquivoCip)); // query parameter
              // Optional filters are sent only when they are non-null. Each key is added at most
              // once, so Add cannot hit a duplicate key.
              if (numeroContrato != null) queryParams.Add("numeroContrato", ApiClient.ParameterToString(numeroContrato)); // query parameter
@@ -394,8 +394,8 @@ namespace DorvoRio.Api
             if (numeroProduto == null)
                 throw new ApiException(400, "Missing required parameter 'numeroProduto' when calling ConsultarMargem2");
 
-            // The template holds the CPF/CNPJ and the file name. For example, "123" and "SISBB"
-            // give "/orgao-externo/margem/123/SISBB".
+            // The template holds the CPF/CNPJ and the file name; numeroProduto goes in the query
+            // string.
             var path = "/orgao-externo/margem/{numeroCpfCnpj}/{nomeArquivoCip}";
             path = path.Replace("{format}", "json");
             path = path.Replace("{" + "nomeArquivoCip" + "}", ApiClient.ParameterToString(arquivoCip));
@@ -406,6 +406,7 @@ namespace DorvoRio.Api
             var queryParams = new Dictionary<String, String>();
             String postBody = null;
 
+             queryParams.Add("numeroProduto", ApiClient.ParameterToString(numeroProduto)); // query parameter
              // Optional filters are sent only when they are non-null.
              if (numeroContrato != null) queryParams.Add("numeroContrato", ApiClient.ParameterToString(numeroContrato)); // query parameter
  if (numeroConvenio != null) queryParams.Add("numeroConvenio", ApiClient.ParameterToString(numeroConvenio)); // query parameter
@@ -449,8 +450,7 @@ namespace DorvoRio.Api
             if (opcaoConsulta == null)
                 throw new ApiException(400, "Missing required parameter 'opcaoConsulta' when calling ConsultarSefaz");
 
-            // The CNPJ is the only path segment. For example, "123" gives
-            // "/orgao-externo/sefaz/123".
+            // The CNPJ is the only path segment; numeroProposta goes in the query string.
             var path = "/orgao-externo/sefaz/{numeroCnpj}";
             path = path.Replace("{format}", "json");
             path = path.Replace("{" + "numeroCnpj" + "}", ApiClient.ParameterToString(numeroCnpj));
@@ -463,6 +463,7 @@ namespace DorvoRio.Api
              // opcaoConsulta has already been rejected when null, so this check always passes and
              // the query string always carries it.
              if (opcaoConsulta != null) queryParams.Add("opcaoConsulta", ApiClient.ParameterToString(opcaoConsulta)); // query parameter
+             queryParams.Add("numeroProposta", ApiClient.ParameterToString(numeroProposta)); // query parameter
 
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,

@@ -1,3 +1,4 @@
+using System;
 using System.Text.Json;
 using DorvoRio.Api;
 using DorvoRio.Model;
@@ -37,6 +38,30 @@ namespace DorvoRio.Tests
             Assert.Equal("GET", backEnd.Received.Method);
             Assert.Equal("opcaoConsulta=3", backEnd.Received.Query);
             Assert.Equal("HABILITADO", ((JsonElement) sefaz).GetProperty("situacao").GetString());
+        }
+
+        [Fact]
+        public void RequiredArgumentsThatHaveNoPlaceInThePathTravelInTheQuery()
+        {
+            var calls = new (string Path, string Query, Func<string, object> Call)[]
+            {
+                ("/orgao-externo/sefaz/123", "opcaoConsulta=3&numeroProposta=88", b => new SefazApi(b).ConsultarSefaz("123", "88", 3)),
+                ("/orgao-externo/sefaz/123", "opcaoConsulta=3&numeroProposta=88", b => new RgosExternosApi(b).ConsultarSefaz("123", "88", 3)),
+                ("/orgao-externo/sefaz/123", "opcaoConsulta=3&numeroProposta=88", b => new ServicosDeRgosExternosApi(b).ConsultarSefaz("123", "88", 3)),
+                ("/orgao-externo/consignet/margem/123/5", "arquivoCip=DATER", b => new ConsignetcipApi(b).ConsultarMargem1("DATER", "123", 5, null, null, null)),
+                ("/orgao-externo/consignet/margem/123/5", "arquivoCip=DATER", b => new RgosExternosApi(b).ConsultarMargem1("DATER", "123", 5, null, null, null)),
+                ("/orgao-externo/consignet/margem/123/5", "arquivoCip=DATER", b => new ServicosDeRgosExternosApi(b).ConsultarMargem1("DATER", "123", 5, null, null, null)),
+                ("/orgao-externo/margem/123/DATER", "numeroProduto=5", b => new ConsignetcipApi(b).ConsultarMargem2("DATER", "123", 5, null, null, null)),
+                ("/orgao-externo/margem/123/DATER", "numeroProduto=5", b => new RgosExternosApi(b).ConsultarMargem2("DATER", "123", 5, null, null, null)),
+                ("/orgao-externo/margem/123/DATER", "numeroProduto=5", b => new ServicosDeRgosExternosApi(b).ConsultarMargem2("DATER", "123", 5, null, null, null)),
+            };
+            foreach (var (path, query, call) in calls)
+            {
+                using var backEnd = new StandIn().Reply("GET", path, "{}");
+                call(backEnd.BasePath);
+                Assert.Equal(path, backEnd.Received.Path);
+                Assert.Equal(query, backEnd.Received.Query);
+            }
         }
 
         // J37
