@@ -8,7 +8,7 @@ namespace DorvoRio.Api
 {
     /// <summary>
     /// Proposal attachments and document types under /BJ21M05/BJ21SS0501A, the service of the BJ21SI0501A and
-    /// BJ21SO0501A models. A DELETE carries its keys in the path, because RestClient sends no query with it.
+    /// BJ21SO0501A models.
     /// </summary>
     public class AnexosEDocumentosApi : IAnexosEDocumentosApi
     {
@@ -112,13 +112,13 @@ namespace DorvoRio.Api
             // verify the required parameter 'tpAnexo' is set
             if (tpAnexo == null) throw new ApiException(400, "Missing required parameter 'tpAnexo' when calling ExcluirAnexo");
 
-            var path = "/BJ21M05/BJ21SS0501A/excluirAnexo/{nrProsp}/{nrSeq}/{tpAnexo}";
+            var path = "/BJ21M05/BJ21SS0501A/excluirAnexo";
             path = path.Replace("{format}", "json");
-            path = path.Replace("{" + "nrProsp" + "}", ApiClient.ParameterToString(nrProsp));
-            path = path.Replace("{" + "nrSeq" + "}", ApiClient.ParameterToString(nrSeq));
-            path = path.Replace("{" + "tpAnexo" + "}", ApiClient.ParameterToString(tpAnexo));
 
             var queryParams = new Dictionary<String, String>();
+            queryParams.Add("nrProsp", ApiClient.ParameterToString(nrProsp)); // query parameter
+            queryParams.Add("nrSeq", ApiClient.ParameterToString(nrSeq)); // query parameter
+            queryParams.Add("tpAnexo", ApiClient.ParameterToString(tpAnexo)); // query parameter
             String postBody = null;
 
             // make the HTTP request

@@ -38,8 +38,8 @@ namespace DorvoRio.Api
         public ApiClient ApiClient {get; set;}
 
         /// <summary>
-        /// The authentication state is passed flattened, one query parameter per field; RestClient
-        /// sends only the body of a POST that has one.
+        /// The authentication state is passed flattened, one query parameter per field, beside the
+        /// body.
         /// </summary>
         /// <exception cref="DorvoRio.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="alterarSenhaDTO"></param>

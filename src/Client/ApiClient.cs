@@ -44,15 +44,12 @@ namespace DorvoRio.Client
             Dictionary<String, String> headerParams, Dictionary<String, String> formParams,
             Dictionary<String, FileParameter> fileParams, String[] authSettings)
         {
-            var request = new RestRequest(path, method);
+            var request = new RestRequest(RestClient.GetUriWithQueryString(path, queryParams ?? new Dictionary<String, String>()), method);
 
             // The body goes first, because RestClient takes the first RequestBody parameter. Its
             // Name is its media type; RestClient puts a caller's Content-Type header in its place.
             if (postBody != null)
                 request.AddParameter("application/json", postBody, ParameterType.RequestBody);
-
-            foreach (var param in queryParams ?? new Dictionary<String, String>())
-                request.AddParameter(param.Key, param.Value, ParameterType.UrlSegment);
 
             foreach (var param in formParams ?? new Dictionary<String, String>())
                 request.AddParameter(param.Key, param.Value, ParameterType.UrlSegment);

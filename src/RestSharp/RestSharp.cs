@@ -92,8 +92,9 @@ namespace DorvoRio.RestSharp {
         // ToDictionary throws if two UrlSegment parameters share a name. Null values are dropped
         // here.
         var parameters = restRequest.Parameters.Where(p => p.Type == ParameterType.UrlSegment && p.Value != null).ToDictionary(a => a.Name, a => a.Value);
-        // With no body, POST sends the parameters as a form, GET puts them in the query string,
-        // and other methods send an empty JSON body.
+        // The query string is already on the resource. With no body, POST sends these form
+        // parameters as a form, GET appends them to the query string, and other methods send an
+        // empty JSON body.
         if (method == HttpMethod.Post) {
           content = new FormUrlEncodedContent(parameters); 
         } else if (method == HttpMethod.Get) {
@@ -131,10 +132,10 @@ namespace DorvoRio.RestSharp {
     /// <summary>
     /// Appends each pair to the URI: '?' before the first, '&amp;' before the rest, with keys and
     /// values escaped. For "/a" with {x:1, y:2} it returns "/a?x=1&amp;y=2". A URI that already has a
-    /// query would get a second '?'.
+    /// query goes on with '&amp;'.
     /// </summary>
     public static string GetUriWithQueryString(string requestUri, Dictionary<string, string> queryStringParams) {
-      bool hasQuerystring = false;
+      bool hasQuerystring = requestUri.Contains('?');
       StringBuilder sb = new StringBuilder();
       sb.Append(requestUri);
       foreach (KeyValuePair<string, string> kVP in queryStringParams) {

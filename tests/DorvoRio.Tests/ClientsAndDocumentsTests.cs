@@ -79,7 +79,7 @@ namespace DorvoRio.Tests
 
         // J22
         [Fact]
-        public void PersonIsRegisteredByIdSentAsAForm()
+        public void PersonIsRegisteredByIdSentInTheQuery()
         {
             using var backEnd = new StandIn().Reply("POST", "/BJ21M05/conductor/cadastrarPessoa", "{\"idConductor\":9001}");
 
@@ -87,8 +87,7 @@ namespace DorvoRio.Tests
 
             Assert.Equal("POST", backEnd.Received.Method);
             Assert.Equal("/BJ21M05/conductor/cadastrarPessoa", backEnd.Received.Path);
-            Assert.StartsWith("application/x-www-form-urlencoded", backEnd.Received.ContentType);
-            Assert.Equal("idPessoa=42", backEnd.Received.Body);
+            Assert.Equal("idPessoa=42", backEnd.Received.Query);
             Assert.Equal(9001, ((JsonElement) result).GetProperty("idConductor").GetInt32());
         }
 

@@ -81,14 +81,27 @@ namespace DorvoRio.Tests
         }
 
         [Fact]
-        public void AttachmentIsDeletedWithItsKeysInThePath()
+        public void AttachmentIsDeletedWithItsKeysInTheQuery()
         {
-            using var backEnd = new StandIn().Reply("DELETE", "/BJ21M05/BJ21SS0501A/excluirAnexo/10/2/3", "{\"excluido\":true}");
+            using var backEnd = new StandIn().Reply("DELETE", "/BJ21M05/BJ21SS0501A/excluirAnexo", "{\"excluido\":true}");
 
             var result = new AnexosEDocumentosApi(backEnd.BasePath).ExcluirAnexo(10, 2, 3);
 
             Assert.Equal("DELETE", backEnd.Received.Method);
+            Assert.Equal("nrProsp=10&nrSeq=2&tpAnexo=3", backEnd.Received.Query);
             Assert.True(((JsonElement) result).GetProperty("excluido").GetBoolean());
+        }
+
+        [Fact]
+        public void PasswordChangeSendsItsBodyAndItsQueryArgumentsTogether()
+        {
+            using var backEnd = new StandIn();
+
+            new LoginApi(backEnd.BasePath).AlterarSenha(new AlterarSenhaDTO { CurrentPassword = "a1" }, true, null, null, null, null);
+
+            Assert.Equal("/login/alterarSenha", backEnd.Received.Path);
+            Assert.Equal("authenticated=True", backEnd.Received.Query);
+            Assert.Equal("{\"currentPassword\":\"a1\"}", backEnd.Received.Body);
         }
 
         [Fact]
