@@ -181,7 +181,7 @@ namespace DorvoRio.Api
 
             // make the HTTP request
             IRestResponse response = (IRestResponse) ApiClient.CallApi(path,
-                Method.Get, queryParams, ApiClient.Serialize(request), null, null, null, null);
+                Method.Post, queryParams, ApiClient.Serialize(request), null, null, null, null);
 
             int StatusCode = response.StatusCode;
 

@@ -72,7 +72,7 @@ namespace DorvoRio.Client
 
         /// <summary>
         /// If parameter is a list, join the list with ",".
-        /// Otherwise just return the string, numbers in the invariant culture.
+        /// Otherwise just return the string; numbers, in a list or alone, in the invariant culture.
         /// </summary>
         /// <param name="obj">The parameter (header, path, query, form).</param>
         /// <returns>Formatted string.</returns>
@@ -81,7 +81,7 @@ namespace DorvoRio.Client
             if (obj is string text)
                 return text;
             if (obj is IEnumerable list)
-                return String.Join(",", list.Cast<object>());
+                return String.Join(",", list.Cast<object>().Select(item => Convert.ToString(item, CultureInfo.InvariantCulture)));
             return Convert.ToString(obj, CultureInfo.InvariantCulture);
         }
 
@@ -108,12 +108,14 @@ namespace DorvoRio.Client
         }
 
         /// <summary>
-        /// Serialize an object into JSON string.
+        /// Serialize an object into JSON string. A string is already the body, and goes out as it is.
         /// </summary>
         /// <param name="obj">Object.</param>
         /// <returns>JSON string.</returns>
         public string Serialize(object obj)
         {
+            if (obj is string text)
+                return text;
             return obj == null ? null : JsonSerializer.Serialize(obj, obj.GetType(), JsonOptions);
         }
     }

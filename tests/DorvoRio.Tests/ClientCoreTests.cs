@@ -44,6 +44,7 @@ namespace DorvoRio.Tests
 
             CultureInfo.CurrentCulture = new CultureInfo("pt-BR");
             Assert.Equal("1.5", client.ParameterToString(1.5m));
+            Assert.Equal("1.5,2.25", client.ParameterToString(new List<decimal> { 1.5m, 2.25m }));
         }
 
         [Fact]
@@ -86,16 +87,16 @@ namespace DorvoRio.Tests
         }
 
         [Fact]
-        public void CallersContentTypeBecomesTheMediaTypeOfTheBody()
+        public void CallersContentTypeBecomesTheMediaTypeOfTheBodySentAsItIs()
         {
-            using var backEnd = new StandIn();
+            using var backEnd = new StandIn().Reply("POST", "/BJ21M05/BJ21SS0502J/calcular", "{\"vlr\":12}");
 
             var result = new ServicosDeConsultasGeraisApi(backEnd.BasePath).Calcular("text/plain", "12x");
 
             Assert.Equal("/BJ21M05/BJ21SS0502J/calcular", backEnd.Received.Path);
             Assert.StartsWith("text/plain", backEnd.Received.ContentType);
-            Assert.Equal("\"12x\"", backEnd.Received.Body);
-            Assert.Equal("12x", ((JsonElement) result).GetString());
+            Assert.Equal("12x", backEnd.Received.Body);
+            Assert.Equal(12, ((JsonElement) result).GetProperty("vlr").GetInt32());
         }
     }
 }

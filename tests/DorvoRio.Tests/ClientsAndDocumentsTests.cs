@@ -147,6 +147,18 @@ namespace DorvoRio.Tests
             Assert.Equal("Documento incluído", result.GlobalMessage);
         }
 
+        [Fact]
+        public void ContractualInstrumentIsGeneratedByPostingItsRequest()
+        {
+            using var backEnd = new StandIn();
+
+            new DocumentosApi(backEnd.BasePath).GerarInstrumentoContratual(88, new GerarInstrumentoContratualRequest { CodigoAgente = 5 });
+
+            Assert.Equal("POST", backEnd.Received.Method);
+            Assert.Equal("/documentos/88/instrumento-contratual", backEnd.Received.Path);
+            Assert.Equal("{\"codigoAgente\":5}", backEnd.Received.Body);
+        }
+
         // J29
         [Fact]
         public void SlipInstalmentsAreQueriedByDocumentAndSlipType()
