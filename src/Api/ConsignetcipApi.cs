@@ -124,7 +124,8 @@ namespace DorvoRio.Api
             if (numeroProduto == null) throw new ApiException(400, "Missing required parameter 'numeroProduto' when calling ConsultarMargem1");
             
     
-            // The path holds the CPF/CNPJ and product segments; arquivoCip goes in the query string.
+            // The path holds the CPF/CNPJ and product segments; arquivoCip goes in the query
+            // string.
             var path_ = "/orgao-externo/consignet/margem/{numeroCpfCnpj}/{numeroProduto}";
             path_ = path_.Replace("{format}", "json");
             path_ = path_.Replace("{" + "arquivoCip" + "}", ApiClient.ParameterToString(arquivoCip));

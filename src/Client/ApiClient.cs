@@ -81,7 +81,7 @@ namespace DorvoRio.Client
             if (obj is string text)
                 return text;
             if (obj is IEnumerable list)
-                return String.Join(",", list.Cast<object>().Select(item => Convert.ToString(item, CultureInfo.InvariantCulture)));
+                return String.Join(",", list.Cast<object>().Select(ParameterToString));
             return Convert.ToString(obj, CultureInfo.InvariantCulture);
         }
 
@@ -108,7 +108,8 @@ namespace DorvoRio.Client
         }
 
         /// <summary>
-        /// Serialize an object into JSON string. A string is already the body, and goes out as it is.
+        /// Serialize an object into JSON string. A string is already the body, and goes out as it
+        /// is.
         /// </summary>
         /// <param name="obj">Object.</param>
         /// <returns>JSON string.</returns>
