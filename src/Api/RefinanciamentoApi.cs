@@ -58,12 +58,12 @@ namespace DorvoRio.Api
             String postBody = null;
 
              
-            // The request model is serialized into the body even though the call below uses
-            // Method.Get. The query dictionary stays empty.
+            // The request model is serialized into the body of a POST. The query dictionary stays
+            // empty.
             postBody = ApiClient.Serialize(consultaContratosRefinRequest); // http body (model) parameter
 
             // make the HTTP request
-            IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Get, queryParams, postBody, null, null, null, null);
+            IRestResponse response = (IRestResponse) ApiClient.CallApi(path, Method.Post, queryParams, postBody, null, null, null, null);
 
             // A status of 400 or more throws with the response content. Status 0 means no response
             // was received and uses ErrorMessage.

@@ -185,13 +185,13 @@ namespace DorvoRio.Tests
 
         // J49
         [Fact]
-        public void RefinancingContractsAreQueriedWithTheRequestInTheBodyOfAGet()
+        public void RefinancingContractsAreQueriedByPostingTheRequest()
         {
-            using var backEnd = new StandIn().Reply("GET", "/v1/refinanciamento/contratos", "{\"contratos\":[{\"nrContrato\":77,\"nrPreInicio\":1,\"nrPreFim\":24}]}");
+            using var backEnd = new StandIn().Reply("POST", "/v1/refinanciamento/contratos", "{\"contratos\":[{\"nrContrato\":77,\"nrPreInicio\":1,\"nrPreFim\":24}]}");
 
             var result = new RefinanciamentoApi(backEnd.BasePath).ConsultarContratosRefinanciamento(new ConsultarContratosRefinanciamentoRequest { NrCpfCnpj = "12345678909", NrProsp = 9 });
 
-            Assert.Equal("GET", backEnd.Received.Method);
+            Assert.Equal("POST", backEnd.Received.Method);
             Assert.Equal("{\"nrCpfCnpj\":\"12345678909\",\"nrProsp\":9}", backEnd.Received.Body);
             Assert.Equal(77, Assert.Single(result.Contratos).NrContrato);
         }
